@@ -1,0 +1,281 @@
+using System.Windows.Forms;
+using Fujitsu.COBOL;
+using Fujitsu.COBOL.Runtime.Intrinsics;
+using Fujitsu.COBOL.Runtime.ProgramControl;
+
+namespace NetZipCode
+{
+	public partial class NetZipCode
+    {
+        /// <summary>
+        /// Returns the line-info record for an index, building it on first use and caching it, so
+        /// repeated calls for the same index share one object. The index must be below 231, the
+        /// size of the cache.
+        /// </summary>
+        private static ILI GetLineInfo(int index)
+        {
+            // The cache array is created lazily on the first call of any method that asks for line
+            // info.
+            if (__aILI == null)
+                __aILI = new ILI[231];
+            ILI info = __aILI[index];
+            if (info == null)
+            {
+                info = new ILI(index, __LIA);
+                __aILI[index] = info;
+            }
+            return info;
+        }
+
+        /// <summary>
+        /// Resets every lookup result before a new search. Text fields become a single space, the
+        /// match count becomes zero and every flag becomes false, so no value from an earlier
+        /// lookup survives.
+        /// </summary>
+        private void ClearResults()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(48);
+                // Pushes this method's line info and keeps the previous state. The finally block
+                // restores it only when the push returned a nonzero value. If GetLineInfo throws,
+                // saved stays 0 and nothing is restored.
+                saved = Management.JMP1PLAN(info, 0);
+                Address_Type_3b49544 = " ";
+                Alias_Type_3b49610 = " ";
+                Firm_Name_Out_3b496dc = " ";
+                PR_Urb_Out_3b497a8 = " ";
+                Address_Out_3b49874 = " ";
+                Address_Out_Street_3b49940 = " ";
+                Address_Out_Suite_3b49a0c = " ";
+                Street_Number_3b49ad8 = " ";
+                Street_Pre_Dir_3b49ba4 = " ";
+                Street_Name_3b49c70 = " ";
+                Street_Suffix_3b49d3c = " ";
+                Street_Post_Dir_3b49e08 = " ";
+                Suite_Type_3b49ed4 = " ";
+                Suite_Number_3b49fa0 = " ";
+                Box_Type_3b4a0a8 = " ";
+                Box_Type_Number_3b4a174 = " ";
+                Box_3b4a240 = " ";
+                Box_Number_3b4a30c = " ";
+                Pvt_Box_Type_3b4a3d8 = " ";
+                Pvt_Box_Number_3b4a4a4 = " ";
+                Zip_Type_3b4a570 = " ";
+                CSZ_Out_3b4a708 = " ";
+                City_3b4a7d4 = " ";
+                State_3b4a8a0 = " ";
+                Zip_3b4a96c = " ";
+                Zip4_3b4aa38 = " ";
+                Preferred_City_3b4ab04 = " ";
+                Preferred_State_3b4abd0 = " ";
+                County_3b4ac9c = " ";
+                County_FIPS_3b4ad68 = " ";
+                State_FIPS_3b4ae34 = " ";
+                DPBC_3b4af00 = " ";
+                Congressional_District_3b4a63c = " ";
+                Zip_Latitude_3b4afcc = " ";
+                Zip_Longitude_3b4b098 = " ";
+                Match_Count_3b4b164 = 0;
+                Return_Code_3b4b2f0 = " ";
+                Address_Match_3b4b3bc = false;
+                Alias_Match_3b4b488 = false;
+                CSZ_Match_3b4b554 = false;
+                PR_Urb_Corrected_3b4b620 = false;
+                Address_Corrected_3b4b6ec = false;
+                Street_Number_Corrected_3b4b7b8 = false;
+                Street_Pre_Dir_Corrected_3b4b884 = false;
+                Street_Name_Corrected_3b4b950 = false;
+                Street_Suffix_Corrected_3b4ba1c = false;
+                Street_Post_Dir_Corrected_3b4bae8 = false;
+                Suite_Corrected_3b4bbb4 = false;
+                POB_Corrected_3b4bd4c = false;
+                City_Corrected_3b4be18 = false;
+                State_Corrected_3b4bee4 = false;
+                Zip_Corrected_3b4bfb0 = false;
+                Zip4_Corrected_3b4c0a8 = false;
+                Multiple_Match_3b4c174 = false;
+                Insufficient_Address_Data_3b4c240 = false;
+                Street_Number_Unknown_3b4c30c = false;
+                Street_Name_Unknown_3b4c3d8 = false;
+                Suite_Unknown_3b4bc80 = false;
+                CSZ_Unknown_3b4c4a4 = false;
+                Preferred_City_Name_3b4c570 = false;
+                No_USPS_Delivery_3b4c63c = false;
+                Highrise_3b4c708 = false;
+                Firm_3b4c7d4 = false;
+                Cross_State_Match_3b4c8a0 = false;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>
+        /// Shows the matched ZIP, city and state in an OK/Cancel box, with the caption as its
+        /// title. When the user cancels, it marks the result.
+        /// </summary>
+        private void ConfirmZipCode(
+            [COBOLDataAttribute("{;82;;8}")] COBOLData caption,
+            [COBOLDataAttribute("{;82;;5}")] COBOLData zip,
+            [COBOLDataAttribute("{;82;;32}")] COBOLData cityName)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(108);
+                saved = Management.JMP1PLAN(info, 0);
+                // The message is assembled in a fixed 264-byte buffer. The last piece ends at
+                // offset 223 (201 + 22), so the rest stays as set by the clearing call below.
+                // Every offset that follows depends on the widths before it.
+                byte[] message = new byte[264];
+                byte[] converted = new byte[1296];
+
+                // Initializes the whole buffer before the pieces are written over it.
+                d(message, 0, 264u);
+                ag(message, 0, 542132570, 4, 9042521607915866L, 6);
+                f(message, 7, 9);
+                ab(message, 8, 8250);
+                // The 5-byte ZIP goes at offsets 10 to 14. Moving it means shifting every later
+                // offset.
+                b(message, 10, zip.Block, zip.Offset, 5u);
+                f(message, 15, 10);
+                ag(message, 16, 759779920, 20, 23153851624936016L, 22);
+                f(message, 23, 9);
+                ab(message, 24, 8250);
+                b(message, 26, OPMfRKLNeTgP_3b27de0, 19389936, 32u);
+                f(message, 58, 10);
+                ag(message, 59, 759517776, 63, 23161505256395344L, 65);
+                f(message, 66, 9);
+                ab(message, 67, 8250);
+                b(message, 69, OPMfRKLNeTgP_3b27de0, 19389998, 2u);
+                f(message, 71, 10);
+                ag(message, 72, 760370259, 76, 21745377230345299L, 78);
+                f(message, 79, 9);
+                ab(message, 80, 8250);
+                // The 32-byte city name goes at offsets 82 to 113.
+                b(message, 82, cityName.Block, cityName.Offset, 32u);
+                f(message, 114, 10);
+                ag(message, 115, 760370259, 119, 24847121007137875L, 121);
+                f(message, 122, 9);
+                ab(message, 123, 8250);
+                b(message, 125, OPMfRKLNeTgP_3b27de0, 19390032, 4u);
+                f(message, 129, 10);
+                ag(message, 130, 760501072, 134, 23161505257378640L, 136);
+                f(message, 137, 9);
+                ab(message, 138, 8250);
+                b(message, 140, OPMfRKLNeTgP_3b27de0, 19390036, 2u);
+                f(message, 142, 10);
+                ag(message, 143, 759383379, 147, 20076275628721491L, 149);
+                f(message, 150, 9);
+                ab(message, 151, 8250);
+                b(message, 153, OPMfRKLNeTgP_3b27de0, 19390038, 4u);
+                f(message, 157, 10);
+                ag(message, 158, 759383379, 162, 23153851624539475L, 164);
+                f(message, 165, 9);
+                ab(message, 166, 8250);
+                b(message, 168, OPMfRKLNeTgP_3b27de0, 19390042, 32u);
+                f(message, 200, 10);
+                b(message, 201, __LiteralArea, 16, 22u);
+
+                ZMUKXdRMZiKMfeeZYd_3b48238 = MessageBoxButtons.OKCancel;
+                DialogResult cancelResult = DialogResult.Cancel;
+
+                int messageLength = 0;
+                // Measures the stored character length of the message so that only that many bytes
+                // are converted to Unicode. The output is capped at 528 bytes of the converted
+                // buffer.
+                StoredCharLength.JMP8STCL(info, new COBOLData(message, 0, 264), 264, 0u, ref messageLength);
+                int textLength;
+                Unicode.JMP8CUNI(info, new COBOLData(message, 0, messageLength), messageLength, 192u,
+                    new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 528), 528, out textLength);
+                string text = g(textLength, converted, 0);
+
+                int captionLength = textLength;
+                // The caption is at most 8 bytes and is converted into 16 bytes of the same
+                // buffer, which is safe because the message text has already been copied out to a
+                // string.
+                StoredCharLength.JMP8STCL(info, new COBOLData(caption.Block, caption.Offset, 8), 8, 0u, ref captionLength);
+                int titleLength;
+                Unicode.JMP8CUNI(info, new COBOLData(caption.Block, caption.Offset, captionLength), captionLength, 192u,
+                    new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 16), 16, out titleLength);
+                string title = g(titleLength, converted, 0);
+
+                DialogResult result = MessageBox.Show(text, title, ZMUKXdRMZiKMfeeZYd_3b48238);
+                // Only Cancel changes state. It writes a fixed value at offset 8 of the shared
+                // data area, and OK leaves that area unchanged.
+                if (result == cancelResult)
+                    f(OPMfRKLNeTgP_3b27de0, 8, 78);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>
+        /// Tries the ZIP sources in a fixed order and returns the result of the first source whose
+        /// test passes. Returns false when none match. The order sets which source wins when
+        /// several could match.
+        /// </summary>
+        [return: COBOLDataAttribute("{;8d;;;;17}")]
+        private bool FindZipCode(
+            [COBOLDataAttribute("{;c0;;5{;82;;3}{;82;3;2}}")] COBOLData zip,
+            [COBOLDataAttribute("{;82;;2}")] COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(19);
+                saved = Management.JMP1PLAN(info, 0);
+
+                // The counter is reset to 1 before each source's test, so every attempt starts
+                // from the same state no matter what an earlier test left behind.
+                iQWO_3b5b36c = 1;
+                if (ageKLOKacZNKaZKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ageKLOKacZNKaZ(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                iQWO_3b5b36c = 1;
+                // This source, and the third, fifth and sixth, are tried only when the count is
+                // above zero. The first and fourth are always tried.
+                if (LOKQWOKNYe_3b68320 > 0
+                    && ageKLOKacZNKccKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ageKLOKacZNKcc(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                iQWO_3b5b36c = 1;
+                if (LOKQWOKNYe_3b68320 > 0
+                    && ageKLOKacZNKSNKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ageKLOKacZNKSN(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                iQWO_3b5b36c = 1;
+                if (ageKLOKacZNKXWKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ageKLOKacZNKXW(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                iQWO_3b5b36c = 1;
+                if (LOKQWOKNYe_3b68320 > 0
+                    && ageKLOKacZNKROKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ageKLOKacZNKRO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                iQWO_3b5b36c = 1;
+                if (LOKQWOKNYe_3b68320 > 0
+                    && ageKLOKacZNKdeKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ageKLOKacZNKde(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                // Reached only when no source's test passed.
+                return false;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+    }
+}

@@ -1,0 +1,871 @@
+using System.Windows.Forms;
+namespace NetZipCode
+{
+	public partial class NetZipCode
+	{
+		#region Working-Storage Section
+
+		/// <summary>
+		/// Read-only string view of the lookup's return code, kept in slot 191. Every getter below
+		/// follows the same steps and differs only in its slot index and backing field.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Return_Code
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					// The slot table is created on first use by whichever getter runs first, with
+					// 231 entries. Every index used below must stay under 231, and the highest
+					// here is 220, so adding a property with a larger index needs a larger table
+					// in every getter.
+					if (__aILI != null ? (RapidArraysManager = __aILI[191]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[191]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[191] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(191, __LIA);
+					// The call with 0 returns a value kept in i. The finally block passes i back
+					// only when it is nonzero, so a zero result needs no closing call.
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					// The loop body returns on its first pass, so the loop never repeats. The
+					// value is read from the backing field while the opening call is in effect.
+					while (true)
+					{
+						return Return_Code_3b4b2f0;
+					}
+				}
+				finally
+				{
+					// This runs whether the return succeeds or throws. Keep the i != 0 guard,
+					// because i stays 0 if the table or slot setup throws before the opening call
+					// assigns it.
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Date of the lookup data, returned as a string from slot 155. The caller gets the field's
+		/// text exactly as stored, with no parsing or trimming here.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Database_Date
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[155]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[155]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[155] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(155, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Database_Date_3b4b224;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Match count is the only property here that returns an int, not a string. It uses slot
+		/// 178, and its data attribute differs from the string properties to match that type.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21;100}")]
+		public virtual int Match_Count
+		{
+			// The return attribute repeats the property attribute without the final element, the
+			// same as in the string getters.
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[178]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[178]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[178] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(178, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Match_Count_3b4b164;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Longitude is returned as a string, not a number. Callers that need arithmetic must parse
+		/// it and handle blank or malformed text themselves. It uses slot 219.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Zip_Longitude
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[219]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[219]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[219] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(219, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Zip_Longitude_3b4b098;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Latitude uses slot 218, next to longitude, and like longitude it is returned as unparsed
+		/// text.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Zip_Latitude
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[218]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[218]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[218] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(218, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Zip_Latitude_3b4afcc;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// DPBC returns its backing field as text from slot 156, with no checks on length or
+		/// content here.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string DPBC
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[156]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[156]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[156] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(156, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return DPBC_3b4af00;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// State FIPS code, kept as a string from slot 194. Holding it as text keeps any leading
+		/// zeros that a numeric type would drop.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string State_FIPS
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[194]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[194]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[194] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(194, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return State_FIPS_3b4ae34;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// County FIPS code, from slot 157, returned as text for the same reason: leading zeros are
+		/// kept.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string County_FIPS
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[157]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[157]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[157] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(157, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return County_FIPS_3b4ad68;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// County name from slot 158. It is separate from the County_FIPS code above.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string County
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[158]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[158]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[158] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(158, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return County_3b4ac9c;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Preferred state from slot 187. It is kept apart from State (slot 192), so the two can
+		/// hold different values.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Preferred_State
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[187]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[187]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[187] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(187, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Preferred_State_3b4abd0;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Preferred city from slot 185. It is kept apart from City (slot 159).
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Preferred_City
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[185]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[185]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[185] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(185, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Preferred_City_3b4ab04;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// ZIP+4 add-on from slot 215. It is held separately from the five-digit Zip in slot 214,
+		/// so callers join them themselves.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Zip4
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[215]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[215]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[215] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(215, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Zip4_3b4aa38;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Five-digit ZIP from slot 214, returned as a string so leading zeros are kept.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Zip
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[214]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[214]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[214] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(214, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Zip_3b4a96c;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// State as returned by the lookup, from slot 192.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string State
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[192]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[192]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[192] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(192, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return State_3b4a8a0;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// City as returned by the lookup, from slot 159.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string City
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[159]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[159]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[159] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(159, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return City_3b4a7d4;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// CSZ_Out comes from slot 160 and is returned as stored, with no formatting applied here.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string CSZ_Out
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[160]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[160]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[160] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(160, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return CSZ_Out_3b4a708;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Congressional district from slot 161, returned as text.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Congressional_District
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[161]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[161]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[161] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(161, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Congressional_District_3b4a63c;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Zip_Type uses slot 220, the highest index in this class, which is why the table must
+		/// have at least 221 entries.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Zip_Type
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[220]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[220]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[220] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(220, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Zip_Type_3b4a570;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Private box number from slot 188. It is paired with Pvt_Box_Type in slot 189.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Pvt_Box_Number
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[188]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[188]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[188] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(188, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Pvt_Box_Number_3b4a4a4;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Private box type from slot 189.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Pvt_Box_Type
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[189]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[189]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[189] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(189, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Pvt_Box_Type_3b4a3d8;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Box number from slot 162. It is distinct from Box (163), Box_Type_Number (164) and
+		/// Box_Type (165), which each read their own field.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Box_Number
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[162]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[162]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[162] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(162, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Box_Number_3b4a30c;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Box from slot 163.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Box
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[163]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[163]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[163] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(163, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Box_3b4a240;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Box_Type_Number from slot 164.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Box_Type_Number
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[164]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[164]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[164] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(164, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Box_Type_Number_3b4a174;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Box_Type from slot 165.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Box_Type
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[165]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[165]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[165] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(165, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Box_Type_3b4a0a8;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Suite number from slot 211. It is paired with Suite_Type in slot 212.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Suite_Number
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[211]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[211]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[211] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(211, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Suite_Number_3b49fa0;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Suite type from slot 212.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Suite_Type
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[212]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[212]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[212] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(212, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Suite_Type_3b49ed4;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Street post-direction from slot 203.
+		/// </summary>
+		[global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17;100}")]
+		public virtual string Street_Post_Dir
+		{
+			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
+			get
+			{
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int i = default(int);
+				try
+				{
+					if (__aILI != null ? (RapidArraysManager = __aILI[203]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[203]) != null))
+						;
+					else
+						RapidArraysManager = __aILI[203] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(203, __LIA);
+					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					while (true)
+					{
+						return Street_Post_Dir_3b49e08;
+					}
+				}
+				finally
+				{
+					if (i != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+				}
+			}
+		}
+		#endregion
+	}
+}
