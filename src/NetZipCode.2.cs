@@ -36,7 +36,7 @@ namespace NetZipCode
                 // runtime on every exit path, including exceptions.
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 ageKNWPLcKYPeKTYafeKacZad();
-                ageKNWPLcKYPeKZfeafeKacZad();
+                ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
                 OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
                 OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
@@ -76,7 +76,7 @@ namespace NetZipCode
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 byte[] converted = new byte[16];
                 int offset;
-                ageKNWPLcKYPeKZfeafeKacZad();
+                ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
                 OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
                 OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
@@ -105,12 +105,12 @@ namespace NetZipCode
                             // Clears the 75-byte key area before the five code bytes are copied
                             // in. Stale bytes from an earlier lookup would otherwise reach the
                             // comparisons.
-                            d(OPMfRKLNeTgP_3b27de0, 19346776, 75);
+                            MoveSpaces(OPMfRKLNeTgP_3b27de0, 19346776, 75);
                             // Table rows are 807 bytes wide. For example, row 2 starts 1614 bytes
                             // past the base.
                             offset = (WWKkTaKWZN_3b6688c * 807);
-                            b(OPMfRKLNeTgP_3b27de0, 19346842, OPMfRKLNeTgP_3b27de0, (19316905 + offset), 5);
-                            b(OPMfRKLNeTgP_3b27de0, 19346856, OPMfRKLNeTgP_3b27de0, 19346776, 75);
+                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346842, OPMfRKLNeTgP_3b27de0, (19316905 + offset), 5);
+                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346856, OPMfRKLNeTgP_3b27de0, 19346776, 75);
                             if (ageKRPeKNk(new COBOLData(OPMfRKLNeTgP_3b27de0, 19346842, 3))
                                 && ageKNkKdPLcNSKOM(new COBOLData(OPMfRKLNeTgP_3b27de0, 19346842, 5)))
                             {
@@ -122,7 +122,7 @@ namespace NetZipCode
                                     // Entries are 173 bytes wide. Entry 3 therefore starts 519
                                     // bytes past 1357347.
                                     offset = (OMKNk_3b55a98 * 173);
-                                    if (h(OPMfRKLNeTgP_3b27de0, (1357347 + offset), OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + offset), 19346846) != 0)
+                                    if (CompareRange(OPMfRKLNeTgP_3b27de0, (1357347 + offset), OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + offset), 19346846) != 0)
                                     {
                                         break;
                                     }
@@ -130,12 +130,12 @@ namespace NetZipCode
                                     // Unflagged entries that share the same key are skipped.
                                     if (OPMfRKLNeTgP_3b27de0[(1357401 + offset)] == 89)
                                     {
-                                        f(OPMfRKLNeTgP_3b27de0, 19536483, 89);
+                                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
                                         OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = OMKNk_3b55a98;
                                         // The whole 173-byte entry is copied into the
                                         // current-record area, and the next two calls read it from
                                         // there.
-                                        b(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (1357347 + offset), 173);
+                                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (1357347 + offset), 173);
                                         ageKMfTWOKWW();
                                         ageKZfeafeKdPefa();
                                         break;
@@ -194,7 +194,7 @@ namespace NetZipCode
                 byte[] names = new byte[64];
                 byte[] converted = new byte[16];
                 int offset;
-                ageKNWPLcKYPeKZfeafeKacZad();
+                ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
                 // The zip resume position is cleared because stepping by city invalidates it. The
                 // city position is kept.
@@ -212,7 +212,7 @@ namespace NetZipCode
                     for (OMKNk_3b55a98 = (OMKNkKNTejKTYKkTaKXLeNS_3b55d98 + 1); OMKNk_3b55a98 <= OMKNkKNYe_3b55e58; OMKNk_3b55a98++)
                     {
                         offset = (OMKNk_3b55a98 * 173);
-                        if (h(OPMfRKLNeTgP_3b27de0, (1357347 + offset), OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + offset), 19346846) != 0)
+                        if (CompareRange(OPMfRKLNeTgP_3b27de0, (1357347 + offset), OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + offset), 19346846) != 0)
                         {
                             break;
                         }
@@ -220,18 +220,18 @@ namespace NetZipCode
                         {
                             // Each name is compared as 28 bytes. The candidate goes at offset 0
                             // and the current name at offset 32 of the 64-byte work buffer.
-                            b(names, 0, OPMfRKLNeTgP_3b27de0, (1357475 + offset), 28);
-                            b(names, 32, OPMfRKLNeTgP_3b27de0, 19347064, 28);
+                            MoveBytes(names, 0, OPMfRKLNeTgP_3b27de0, (1357475 + offset), 28);
+                            MoveBytes(names, 32, OPMfRKLNeTgP_3b27de0, 19347064, 28);
                             // If the name field is all spaces, the alternate name at another
                             // offset is used instead. This way blank fields never compare as equal
                             // to each other.
                             if ((cbcxi.CBCAcobimm(names, 0, 28, " ", 1, 0) == 0))
                             {
-                                b(names, 0, OPMfRKLNeTgP_3b27de0, (1357359 + offset), 28);
+                                MoveBytes(names, 0, OPMfRKLNeTgP_3b27de0, (1357359 + offset), 28);
                             }
                             if ((cbcxi.CBCAcobimm(names, 32, 28, " ", 1, 0) == 0))
                             {
-                                b(names, 32, OPMfRKLNeTgP_3b27de0, 19346948, 28);
+                                MoveBytes(names, 32, OPMfRKLNeTgP_3b27de0, 19346948, 28);
                             }
                             // Only the first 24 bytes decide whether the names differ. Rows that
                             // differ only in bytes 25 to 28 are treated as the same place and are
@@ -245,10 +245,10 @@ namespace NetZipCode
                     }
                     if (found)
                     {
-                        f(OPMfRKLNeTgP_3b27de0, 19536483, 89);
+                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
                         OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = OMKNk_3b55a98;
                         offset = (OMKNk_3b55a98 * 173);
-                        b(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (1357347 + offset), 173);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (1357347 + offset), 173);
                         ageKMfTWOKWW();
                         ageKZfeafeKdPefa();
                     }
@@ -302,7 +302,7 @@ namespace NetZipCode
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 byte[] converted = new byte[16];
                 int offset;
-                ageKNWPLcKYPeKZfeafeKacZad();
+                ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
                 // The city resume position is cleared here because stepping by zip makes it stale.
                 OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
@@ -319,7 +319,7 @@ namespace NetZipCode
                     {
                         offset = (OMKNd_3b548f0 * 173);
                         if (i(OPMfRKLNeTgP_3b27de0, (492359 + offset), OPMfRKLNeTgP_3b27de0, 19346948, 24, (492383 + offset), 19346972) == 0
-                            && h(OPMfRKLNeTgP_3b27de0, (492347 + offset), OPMfRKLNeTgP_3b27de0, 19346936, (492351 + offset), 19346940) != 0)
+                            && CompareRange(OPMfRKLNeTgP_3b27de0, (492347 + offset), OPMfRKLNeTgP_3b27de0, 19346936, (492351 + offset), 19346940) != 0)
                         {
                             break;
                         }
@@ -335,10 +335,10 @@ namespace NetZipCode
                     }
                     else
                     {
-                        f(OPMfRKLNeTgP_3b27de0, 19536483, 89);
+                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
                         OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = OMKNd_3b548f0;
                         offset = (OMKNd_3b548f0 * 173);
-                        b(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (492347 + offset), 173);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (492347 + offset), 173);
                         ageKMfTWOKWW();
                         ageKZfeafeKdPefa();
                     }
@@ -397,9 +397,9 @@ namespace NetZipCode
                             int entryOffset = (OMKNd_3b548f0 * 173);
                             if (s(OPMfRKLNeTgP_3b27de0, (19390329 + offset), OPMfRKLNeTgP_3b27de0, (492447 + entryOffset), (19390331 + offset), (492449 + entryOffset)) == 0)
                             {
-                                b(OPMfRKLNeTgP_3b27de0, 19536459, OPMfRKLNeTgP_3b27de0, (492447 + entryOffset), 3);
-                                b(OPMfRKLNeTgP_3b27de0, 19536395, OPMfRKLNeTgP_3b27de0, (492450 + entryOffset), 25);
-                                d(OPMfRKLNeTgP_3b27de0, 19536420, 39);
+                                MoveBytes(OPMfRKLNeTgP_3b27de0, 19536459, OPMfRKLNeTgP_3b27de0, (492447 + entryOffset), 3);
+                                MoveBytes(OPMfRKLNeTgP_3b27de0, 19536395, OPMfRKLNeTgP_3b27de0, (492450 + entryOffset), 25);
+                                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19536420, 39);
                                 break;
                             }
                         }
@@ -439,8 +439,8 @@ namespace NetZipCode
                 byte[] work = new byte[8];
                 // Byte 48 is '0', so any position that is not overwritten reads as the digit zero.
                 q(OPMfRKLNeTgP_3b27de0, 19316888, 48, 12);
-                b(OPMfRKLNeTgP_3b27de0, 19316888, OPMfRKLNeTgP_3b27de0, 19536139, 5);
-                b(OPMfRKLNeTgP_3b27de0, 19316893, OPMfRKLNeTgP_3b27de0, 19536203, 4);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316888, OPMfRKLNeTgP_3b27de0, 19536139, 5);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316893, OPMfRKLNeTgP_3b27de0, 19536203, 4);
                 ageKRPeKOaN();
                 for (int digit = 1; digit <= 11; digit++)
                 {
@@ -450,10 +450,10 @@ namespace NetZipCode
                 // written back as the twelfth character.
                 u(12608, 2, 2, 0, OPMfRKLNeTgP_3b27de0, 19316899, 1, 1, 1, work, 2, 2, 2, 5);
                 v(OPMfRKLNeTgP_3b27de0, 19316899, work, 3, 1, 19316899, 19316899, 0);
-                b(OPMfRKLNeTgP_3b27de0, 19535882, OPMfRKLNeTgP_3b27de0, 19316888, 12);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19535882, OPMfRKLNeTgP_3b27de0, 19316888, 12);
                 // Clears the 52 bytes after the copied identifier so that no older content follows
                 // it.
-                d(OPMfRKLNeTgP_3b27de0, 19535894, 52);
+                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535894, 52);
             }
             finally
             {

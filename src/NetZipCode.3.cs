@@ -25,21 +25,21 @@ namespace NetZipCode {
                     COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536011, 64);
                     segment = ageKNLaKWW(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    b(OPMfRKLNeTgP_3b27de0, 19536011, workBuffer, 0, (uint)64);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19536011, workBuffer, 0, (uint)64);
                     segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536267, 64);
                     segment = ageKNLaKWW(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    b(OPMfRKLNeTgP_3b27de0, 19536267, workBuffer, 0, (uint)64);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19536267, workBuffer, 0, (uint)64);
                     segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536395, 64);
                     segment = ageKNLaKWW(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    b(OPMfRKLNeTgP_3b27de0, 19536395, workBuffer, 0, (uint)64);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19536395, workBuffer, 0, (uint)64);
                 }
                 else if (OPMfRKLNeTgP_3b27de0[19534324] == 0x4CL /* x"4C" */ ) {
                     COBOLData source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535946, 535);
                     COBOLData target = new COBOLData(workBuffer, 0, 535);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 535, target);
-                    b(OPMfRKLNeTgP_3b27de0, 19535946, workBuffer, 0, (uint)535);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19535946, workBuffer, 0, (uint)535);
                     source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535946, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
@@ -78,13 +78,13 @@ namespace NetZipCode {
                         COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534666, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        b(OPMfRKLNeTgP_3b27de0, 19534666, workBuffer, 0, (uint)64);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19534666, workBuffer, 0, (uint)64);
                     }
                     if (OPMfRKLNeTgP_3b27de0[19534730] != 0x20 /* x"20" */ ) {
                         COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534730, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        b(OPMfRKLNeTgP_3b27de0, 19534730, workBuffer, 0, (uint)64);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19534730, workBuffer, 0, (uint)64);
                     }
                     if (OPMfRKLNeTgP_3b27de0[19534664] == 0x4DL /* x"4D" */ || 
                         OPMfRKLNeTgP_3b27de0[19534664] == 0x52L /* x"52" */ || 
@@ -92,39 +92,39 @@ namespace NetZipCode {
                         COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535434, 64);
                         segment = ageKNLaKXWKccKSN(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        b(OPMfRKLNeTgP_3b27de0, 19535434, workBuffer, 0, (uint)64);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535434, workBuffer, 0, (uint)64);
                         segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535562, 64);
                         segment = ageKNLaKXWKccKSN(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        b(OPMfRKLNeTgP_3b27de0, 19535562, workBuffer, 0, (uint)64);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535562, workBuffer, 0, (uint)64);
                     }
                     else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x50L /* x"50" */ ) {
                         // The z call fills the 6 bytes from 19535434 to 19535439. d then handles
                         // the 58 bytes from 19535440, so together they cover one 64-byte field (6
                         // + 58 = 64).
                         z(OPMfRKLNeTgP_3b27de0, 19535434, 1109413712, 19535438, 132419246116688L);
-                        d(OPMfRKLNeTgP_3b27de0, 19535440, 58);
+                        MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535440, 58);
                     }
                     else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x47L /* x"47" */ ) {
                         // The 16 literal bytes plus the 48 bytes handled by d from 19535130 make
                         // up the full 64-byte field at 19535114 (16 + 48 = 64).
-                        b(OPMfRKLNeTgP_3b27de0, 19535114, __LiteralArea, 1885, (uint)16);
-                        d(OPMfRKLNeTgP_3b27de0, 19535130, 48);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, __LiteralArea, 1885, (uint)16);
+                        MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535130, 48);
                     }
                     else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x53L /* x"53" */ ) {
                         COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535114, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        b(OPMfRKLNeTgP_3b27de0, 19535114, workBuffer, 0, (uint)64);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, workBuffer, 0, (uint)64);
                         COBOLData source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535179, 63);
                         COBOLData target = new COBOLData(workBuffer, 0, 63);
                         global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 63, target);
-                        b(OPMfRKLNeTgP_3b27de0, 19535179, workBuffer, 0, (uint)63);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535179, workBuffer, 0, (uint)63);
                         source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535307, 63);
                         target = new COBOLData(workBuffer, 0, 63);
                         global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 63, target);
-                        b(OPMfRKLNeTgP_3b27de0, 19535307, workBuffer, 0, (uint)63);
-                        b(OPMfRKLNeTgP_3b27de0, 19316184, OPMfRKLNeTgP_3b27de0, 19535370, 32);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535307, workBuffer, 0, (uint)63);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19316184, OPMfRKLNeTgP_3b27de0, 19535370, 32);
                         // workBuffer is reused here as a 256-byte translation table. This is only
                         // possible because the lowercase copies above are already written back;
                         // moving this earlier would overwrite data still waiting in the buffer.
@@ -148,7 +148,7 @@ namespace NetZipCode {
                             segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535370, 64);
                             segment = ageKNLaKBde(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                            b(OPMfRKLNeTgP_3b27de0, 19535370, workBuffer, 0, (uint)64);
+                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19535370, workBuffer, 0, (uint)64);
                         }
                     }
 
@@ -156,7 +156,7 @@ namespace NetZipCode {
                         COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536395, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        b(OPMfRKLNeTgP_3b27de0, 19536395, workBuffer, 0, (uint)64);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19536395, workBuffer, 0, (uint)64);
                     }
 
                     // The && stops early, so CBCAcobimm2 is only called when the type byte
@@ -167,7 +167,7 @@ namespace NetZipCode {
                             COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535114, 64);
                             segment = ageKNLaKde(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                            b(OPMfRKLNeTgP_3b27de0, 19535114, workBuffer, 0, (uint)64);
+                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, workBuffer, 0, (uint)64);
                     }
                 }
                 else if (OPMfRKLNeTgP_3b27de0[19534324] == 0x4CL /* x"4C" */ ) {
@@ -178,7 +178,7 @@ namespace NetZipCode {
                     COBOLData source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534664, 1282);
                     COBOLData target = new COBOLData(workBuffer, 0, 1282);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 1282, target);
-                    b(OPMfRKLNeTgP_3b27de0, 19534664, workBuffer, 0, (uint)1282);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19534664, workBuffer, 0, (uint)1282);
                     source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534664, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
@@ -336,7 +336,7 @@ namespace NetZipCode {
                 int length;
 
                 joined = new byte[32];
-                d(joined, 0, 32);
+                MoveSpaces(joined, 0, 32);
                 position = 0;
                 length = 0;
 
@@ -388,7 +388,7 @@ namespace NetZipCode {
                 position = position + length;
                 // joined was filled by d before anything was copied into it. All 32 bytes written
                 // back are therefore defined, including those past the joined text.
-                b(OPMfRKLNeTgP_3b27de0, 19389832, joined, 0, (uint)32);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19389832, joined, 0, (uint)32);
             }
             finally {
                 if (entryState != 0)
@@ -414,7 +414,7 @@ namespace NetZipCode {
                 // 19317712 + 807 moves to 19316905 + 807.
                 for (int index = removeIndex; index + 1L <= WWKQWOKNYe_3b64d44; index++) {
                     int recordOffset = index * 807;
-                    b(OPMfRKLNeTgP_3b27de0, 19316905 + recordOffset, OPMfRKLNeTgP_3b27de0, 19317712 + recordOffset, 807);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + recordOffset, OPMfRKLNeTgP_3b27de0, 19317712 + recordOffset, 807);
                 }
 
                 // After the shift, the slot at the old count index still holds a duplicate of the
@@ -422,7 +422,7 @@ namespace NetZipCode {
                 // duplicate. The count is only reduced when it is above zero, so an empty list
                 // stays at 0 instead of going negative.
                 int lastOffset = WWKQWOKNYe_3b64d44 * 807;
-                b(OPMfRKLNeTgP_3b27de0, 19316905 + lastOffset, OPMfRKLNeTgP_3b27de0, 19316904, 807);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + lastOffset, OPMfRKLNeTgP_3b27de0, 19316904, 807);
 
                 if (WWKQWOKNYe_3b64d44 > 0)
                     WWKQWOKNYe_3b64d44 += -1;
@@ -453,7 +453,7 @@ namespace NetZipCode {
                 for (int index = WWKQWOKNYe_3b64d44; index >= insertIndex; index += -1) {
                     if (index < 32) {
                         int recordOffset = index * 807;
-                        b(OPMfRKLNeTgP_3b27de0, 19317712 + recordOffset, OPMfRKLNeTgP_3b27de0, 19316905 + recordOffset, 807);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19317712 + recordOffset, OPMfRKLNeTgP_3b27de0, 19316905 + recordOffset, 807);
                     }
                 }
 
@@ -461,7 +461,7 @@ namespace NetZipCode {
                 // the 807 bytes at 19316904. The count grows by one but never goes above 32. For
                 // example, inserting at 2 writes to 19316905 + 2*807 = 19318519.
                 int insertOffset = insertIndex * 807;
-                b(OPMfRKLNeTgP_3b27de0, 19316905 + insertOffset, OPMfRKLNeTgP_3b27de0, 19316904, 807);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + insertOffset, OPMfRKLNeTgP_3b27de0, 19316904, 807);
 
                 if (WWKQWOKNYe_3b64d44 < 32)
                     WWKQWOKNYe_3b64d44 = 1 + WWKQWOKNYe_3b64d44;
@@ -490,11 +490,11 @@ namespace NetZipCode {
                 // is above zero.
                 for (int index = removeIndex; index + 1L <= LOKQWOKNYe_3b68320; index++) {
                     int recordOffset = index * 1093;
-                    b(OPMfRKLNeTgP_3b27de0, 19349307 + recordOffset, OPMfRKLNeTgP_3b27de0, 19350400 + recordOffset, 1093);
+                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19349307 + recordOffset, OPMfRKLNeTgP_3b27de0, 19350400 + recordOffset, 1093);
                 }
 
                 int lastOffset = LOKQWOKNYe_3b68320 * 1093;
-                b(OPMfRKLNeTgP_3b27de0, 19349307 + lastOffset, OPMfRKLNeTgP_3b27de0, 19347112, 1093);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19349307 + lastOffset, OPMfRKLNeTgP_3b27de0, 19347112, 1093);
 
                 if (LOKQWOKNYe_3b68320 > 0)
                     LOKQWOKNYe_3b68320 += -1;
@@ -524,14 +524,14 @@ namespace NetZipCode {
                 for (int index = LOKQWOKNYe_3b68320; index >= insertIndex; index += -1) {
                     if (index < 32) {
                         int recordOffset = index * 1093;
-                        b(OPMfRKLNeTgP_3b27de0, 19350400 + recordOffset, OPMfRKLNeTgP_3b27de0, 19349307 + recordOffset, 1093);
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19350400 + recordOffset, OPMfRKLNeTgP_3b27de0, 19349307 + recordOffset, 1093);
                     }
                 }
 
                 // The inserted slot is filled from the 1093 bytes at 19347112. Inserting at 2
                 // writes to 19349307 + 2*1093 = 19351493.
                 int insertOffset = insertIndex * 1093;
-                b(OPMfRKLNeTgP_3b27de0, 19349307 + insertOffset, OPMfRKLNeTgP_3b27de0, 19347112, 1093);
+                MoveBytes(OPMfRKLNeTgP_3b27de0, 19349307 + insertOffset, OPMfRKLNeTgP_3b27de0, 19347112, 1093);
 
                 if (LOKQWOKNYe_3b68320 < 32)
                     LOKQWOKNYe_3b68320 = 1 + LOKQWOKNYe_3b68320;

@@ -137,51 +137,51 @@ namespace NetZipCode
                 byte[] converted = new byte[1296];
 
                 // Initializes the whole buffer before the pieces are written over it.
-                d(message, 0, 264u);
+                MoveSpaces(message, 0, 264u);
                 ag(message, 0, 542132570, 4, 9042521607915866L, 6);
-                f(message, 7, 9);
+                MoveByte(message, 7, 9);
                 ab(message, 8, 8250);
                 // The 5-byte ZIP goes at offsets 10 to 14. Moving it means shifting every later
                 // offset.
-                b(message, 10, zip.Block, zip.Offset, 5u);
-                f(message, 15, 10);
+                MoveBytes(message, 10, zip.Block, zip.Offset, 5u);
+                MoveByte(message, 15, 10);
                 ag(message, 16, 759779920, 20, 23153851624936016L, 22);
-                f(message, 23, 9);
+                MoveByte(message, 23, 9);
                 ab(message, 24, 8250);
-                b(message, 26, OPMfRKLNeTgP_3b27de0, 19389936, 32u);
-                f(message, 58, 10);
+                MoveBytes(message, 26, OPMfRKLNeTgP_3b27de0, 19389936, 32u);
+                MoveByte(message, 58, 10);
                 ag(message, 59, 759517776, 63, 23161505256395344L, 65);
-                f(message, 66, 9);
+                MoveByte(message, 66, 9);
                 ab(message, 67, 8250);
-                b(message, 69, OPMfRKLNeTgP_3b27de0, 19389998, 2u);
-                f(message, 71, 10);
+                MoveBytes(message, 69, OPMfRKLNeTgP_3b27de0, 19389998, 2u);
+                MoveByte(message, 71, 10);
                 ag(message, 72, 760370259, 76, 21745377230345299L, 78);
-                f(message, 79, 9);
+                MoveByte(message, 79, 9);
                 ab(message, 80, 8250);
                 // The 32-byte city name goes at offsets 82 to 113.
-                b(message, 82, cityName.Block, cityName.Offset, 32u);
-                f(message, 114, 10);
+                MoveBytes(message, 82, cityName.Block, cityName.Offset, 32u);
+                MoveByte(message, 114, 10);
                 ag(message, 115, 760370259, 119, 24847121007137875L, 121);
-                f(message, 122, 9);
+                MoveByte(message, 122, 9);
                 ab(message, 123, 8250);
-                b(message, 125, OPMfRKLNeTgP_3b27de0, 19390032, 4u);
-                f(message, 129, 10);
+                MoveBytes(message, 125, OPMfRKLNeTgP_3b27de0, 19390032, 4u);
+                MoveByte(message, 129, 10);
                 ag(message, 130, 760501072, 134, 23161505257378640L, 136);
-                f(message, 137, 9);
+                MoveByte(message, 137, 9);
                 ab(message, 138, 8250);
-                b(message, 140, OPMfRKLNeTgP_3b27de0, 19390036, 2u);
-                f(message, 142, 10);
+                MoveBytes(message, 140, OPMfRKLNeTgP_3b27de0, 19390036, 2u);
+                MoveByte(message, 142, 10);
                 ag(message, 143, 759383379, 147, 20076275628721491L, 149);
-                f(message, 150, 9);
+                MoveByte(message, 150, 9);
                 ab(message, 151, 8250);
-                b(message, 153, OPMfRKLNeTgP_3b27de0, 19390038, 4u);
-                f(message, 157, 10);
+                MoveBytes(message, 153, OPMfRKLNeTgP_3b27de0, 19390038, 4u);
+                MoveByte(message, 157, 10);
                 ag(message, 158, 759383379, 162, 23153851624539475L, 164);
-                f(message, 165, 9);
+                MoveByte(message, 165, 9);
                 ab(message, 166, 8250);
-                b(message, 168, OPMfRKLNeTgP_3b27de0, 19390042, 32u);
-                f(message, 200, 10);
-                b(message, 201, __LiteralArea, 16, 22u);
+                MoveBytes(message, 168, OPMfRKLNeTgP_3b27de0, 19390042, 32u);
+                MoveByte(message, 200, 10);
+                MoveBytes(message, 201, __LiteralArea, 16, 22u);
 
                 ZMUKXdRMZiKMfeeZYd_3b48238 = MessageBoxButtons.OKCancel;
                 DialogResult cancelResult = DialogResult.Cancel;
@@ -210,7 +210,7 @@ namespace NetZipCode
                 // Only Cancel changes state. It writes a fixed value at offset 8 of the shared
                 // data area, and OK leaves that area unchanged.
                 if (result == cancelResult)
-                    f(OPMfRKLNeTgP_3b27de0, 8, 78);
+                    MoveByte(OPMfRKLNeTgP_3b27de0, 8, 78);
             }
             finally
             {
@@ -239,14 +239,14 @@ namespace NetZipCode
                 // The counter is reset to 1 before each source's test, so every attempt starts
                 // from the same state no matter what an earlier test left behind.
                 iQWO_3b5b36c = 1;
-                if (ageKLOKacZNKaZKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                if (SkipKeywordTokens(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKaZ(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 iQWO_3b5b36c = 1;
                 // This source, and the third, fifth and sixth, are tried only when the count is
                 // above zero. The first and fourth are always tried.
                 if (LOKQWOKNYe_3b68320 > 0
-                    && ageKLOKacZNKccKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    && TryAdvanceWordIndex(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKcc(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 iQWO_3b5b36c = 1;

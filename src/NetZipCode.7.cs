@@ -3,6 +3,7 @@ namespace NetZipCode
 	using Fujitsu.COBOL;
 	using Fujitsu.COBOL.Runtime;
 	using Fujitsu.COBOL.Runtime.ProgramControl;
+	using OmeLib = Fujitsu.COBOL.Runtime.OmeLib;
 
 	public partial class NetZipCode
 	{

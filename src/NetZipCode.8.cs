@@ -140,7 +140,7 @@ namespace NetZipCode {
                         else {
                             COBOLData code = new COBOLData(this.OPMfRKLNeTgP_3b27de0, (1357347 + entryOffset), 5);
                             item = new COBOLData(this.OPMfRKLNeTgP_3b27de0, (1357445 + entryOffset), 2);
-                            if (this.ageKLOKacZNKTO(code, item)) {
+                            if (this.FindZipCode(code, item)) {
                                 this.MoveByte(this.OPMfRKLNeTgP_3b27de0, 19390600, 89);
                                 found = true;
                             }

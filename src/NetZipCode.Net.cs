@@ -23,7 +23,7 @@ namespace NetZipCode
 					// 231 entries. Every index used below must stay under 231, and the highest
 					// here is 220, so adding a property with a larger index needs a larger table
 					// in every getter.
-					if (__aILI != null ? (RapidArraysManager = __aILI[191]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[191]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[191]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[191]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[191] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(191, __LIA);
@@ -62,7 +62,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[155]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[155]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[155]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[155]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[155] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(155, __LIA);
@@ -96,7 +96,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[178]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[178]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[178]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[178]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[178] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(178, __LIA);
@@ -128,7 +128,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[219]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[219]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[219]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[219]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[219] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(219, __LIA);
@@ -160,7 +160,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[218]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[218]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[218]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[218]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[218] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(218, __LIA);
@@ -192,7 +192,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[156]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[156]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[156]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[156]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[156] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(156, __LIA);
@@ -224,7 +224,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[194]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[194]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[194]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[194]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[194] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(194, __LIA);
@@ -256,7 +256,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[157]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[157]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[157]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[157]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[157] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(157, __LIA);
@@ -287,7 +287,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[158]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[158]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[158]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[158]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[158] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(158, __LIA);
@@ -319,7 +319,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[187]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[187]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[187]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[187]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[187] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(187, __LIA);
@@ -350,7 +350,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[185]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[185]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[185]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[185]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[185] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(185, __LIA);
@@ -382,7 +382,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[215]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[215]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[215]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[215]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[215] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(215, __LIA);
@@ -413,7 +413,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[214]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[214]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[214]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[214]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[214] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(214, __LIA);
@@ -444,7 +444,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[192]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[192]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[192]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[192]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[192] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(192, __LIA);
@@ -475,7 +475,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[159]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[159]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[159]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[159]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[159] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(159, __LIA);
@@ -506,7 +506,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[160]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[160]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[160]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[160]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[160] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(160, __LIA);
@@ -537,7 +537,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[161]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[161]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[161]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[161]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[161] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(161, __LIA);
@@ -569,7 +569,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[220]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[220]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[220]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[220]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[220] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(220, __LIA);
@@ -600,7 +600,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[188]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[188]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[188]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[188]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[188] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(188, __LIA);
@@ -631,7 +631,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[189]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[189]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[189]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[189]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[189] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(189, __LIA);
@@ -663,7 +663,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[162]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[162]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[162]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[162]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[162] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(162, __LIA);
@@ -694,7 +694,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[163]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[163]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[163]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[163]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[163] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(163, __LIA);
@@ -725,7 +725,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[164]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[164]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[164]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[164]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[164] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(164, __LIA);
@@ -756,7 +756,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[165]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[165]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[165]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[165]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[165] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(165, __LIA);
@@ -787,7 +787,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[211]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[211]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[211]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[211]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[211] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(211, __LIA);
@@ -818,7 +818,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[212]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[212]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[212]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[212]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[212] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(212, __LIA);
@@ -849,7 +849,7 @@ namespace NetZipCode
 				int i = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[203]) != null : (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231], (RapidArraysManager = __aILI[203]) != null))
+					if (__aILI != null ? (RapidArraysManager = __aILI[203]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[203]) != null)
 						;
 					else
 						RapidArraysManager = __aILI[203] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(203, __LIA);

@@ -334,5 +334,49 @@ namespace NetZipCode
         private int TB_Sfx_Idx = 0;
         private int TB_Dsg_Lmt = 0;
         private int TB_Dsg_Idx = 0;
+
+        /// <summary>
+        /// Working storage: every data item of the program at its fixed offset. It starts as
+        /// spaces, with the byte at 19315408 'N' until the data is open.
+        /// </summary>
+        private byte[] OPMfRKLNeTgP_3b27de0;
+        private MessageBoxButtons ZMUKXdRMZiKMfeeZYd_3b48238;
+
+        private int OMKNk_3b55a98;
+        private int OMKNkKNYe_3b55e58;
+        private int OMKNkKdLgP_3b55b58;
+        private int OMKNkKQTcdeKkTaKXLeNS_3b55c18;
+        private int OMKNkKNTejKTYKkTaKXLeNS_3b55d98;
+        private int OMKNd_3b548f0;
+        private int OMKNdKNYe_3b54bf0;
+        private int OMKNdKkTaKTYKNTejKXLeNS_3b54b30;
+        private int WWKQWOKNYe_3b64d44;
+        private int WWKkTaKWZN_3b6688c;
+        private int WWKdeLePKWZN_3b667c4;
+        private int WWKgLcKNYe_3b6651c;
+        private int LOKQWOKNYe_3b68320;
+        private int LOKgLcKNYe_3b6a0bc;
+        private int LOKacTKWZNKMPR_3b6a17c;
+        private int LOKacTKWZNKPYO_3b6a23c;
+        private int LOKXc_3b74398;
+        private int iQWO_3b5b36c;
+
+        static NetZipCode()
+        {
+            __LIA = new LIA();
+            __ConvTable = new byte[256];
+            for (int k = 0; k < 256; k++)
+                __ConvTable[k] = (byte)k;
+            __LiteralArea = new byte[1901];
+            for (int k = 0; k < __LiteralArea.Length; k++)
+                __LiteralArea[k] = 0x20;
+        }
+
+        public NetZipCode()
+        {
+            OPMfRKLNeTgP_3b27de0 = new byte[19536515];
+            MoveSpaces(OPMfRKLNeTgP_3b27de0, 0, 19536515u);
+            MoveByte(OPMfRKLNeTgP_3b27de0, 19315408, 78);
+        }
     }
 }
