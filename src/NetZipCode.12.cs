@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.ProgramControl;
 
@@ -6,12 +9,225 @@ namespace NetZipCode
 {
     public partial class NetZipCode
     {
-        private bool ageKTYTe() => throw new NotImplementedException();
-        private void ageKTYafeKdPefa() => throw new NotImplementedException();
-        private bool ageKNkKdPLcNSKTi(COBOLData prefix) => throw new NotImplementedException();
-        private bool ageKNkKcPLOKOM() => throw new NotImplementedException();
-        private bool ageKNkKdPLcNSKOM(COBOLData code) => throw new NotImplementedException();
-        private bool ageKRPeKNd(COBOLData state) => throw new NotImplementedException();
+        /// <summary>
+        /// One data file, held in code order: its date (the first line), its entries (one a line,
+        /// padded to the entry length) and its index, the first entry and the count of each
+        /// 3-digit prefix. Found and FoundCount keep what the last index search found.
+        /// </summary>
+        private sealed class DataFile
+        {
+            public string Date;
+            public int EntryLength;
+            public byte[] Entries;
+            public int EntryCount;
+            public readonly Dictionary<string, int[]> Index = new Dictionary<string, int[]>();
+            public int Found;
+            public int FoundCount;
+        }
+
+        // The city, state and ZIP data (CZ.txt in the Database_Path folder), and the data of the
+        // table whose entry 1 starts at 320 (LW.txt beside it; the project does not ship it).
+        private DataFile DB_CZ_File;
+        private DataFile DB_LW_File;
+
+        /// <summary>Reads a data file and builds its index; null when the file is absent or holds no entry.</summary>
+        private static DataFile ReadDataFile(string path, int entryLength)
+        {
+            if (!File.Exists(path))
+                return null;
+            string[] lines = File.ReadAllLines(path, Encoding.ASCII);
+            if (lines.Length < 2)
+                return null;
+            var file = new DataFile { Date = lines[0].Trim(), EntryLength = entryLength, EntryCount = lines.Length - 1 };
+            file.Entries = new byte[file.EntryCount * entryLength];
+            for (int entry = 0; entry < file.EntryCount; entry++)
+            {
+                string line = lines[entry + 1].PadRight(entryLength);
+                Encoding.ASCII.GetBytes(line, 0, entryLength, file.Entries, entry * entryLength);
+                string prefix = line.Substring(0, 3);
+                if (file.Index.TryGetValue(prefix, out int[] place))
+                    place[1]++;
+                else
+                    file.Index[prefix] = new[] { entry, 1 };
+            }
+            return file;
+        }
+
+        /// <summary>Searches the file's index for the 3-byte prefix; false when the file or the prefix is absent.</summary>
+        private static bool FindPrefix(DataFile file, COBOLData prefix)
+        {
+            if (file == null || !file.Index.TryGetValue(Encoding.ASCII.GetString(prefix.Block, prefix.Offset, 3), out int[] place))
+                return false;
+            file.Found = place[0];
+            file.FoundCount = place[1];
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the entries that the last index search found into the table whose entry n starts
+        /// at tableBase + n * entry length, at most capacity of them; returns how many it read.
+        /// </summary>
+        private int ReadFoundEntries(DataFile file, int tableBase, int capacity)
+        {
+            int count = Math.Min(file.FoundCount, capacity);
+            MoveBytes(OPMfRKLNeTgP_3b27de0, tableBase + file.EntryLength, file.Entries, file.Found * file.EntryLength,
+                (uint)(count * file.EntryLength));
+            return count;
+        }
+
+        /// <summary>
+        /// Opens the data at Database_Path and sets the byte at 19315408 off 'N'. When there is no
+        /// data there, it writes return code 900 and returns false, and the next lookup tries again.
+        /// </summary>
+        private bool ageKTYTe()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(74);
+                saved = Management.JMP1PLAN(info, 0);
+                try
+                {
+                    DB_File_Name = Path.Combine(Database_Path_3b49478, "CZ.txt");
+                    DB_CZ_File = ReadDataFile(DB_File_Name, 173);
+                    DB_LW_File = ReadDataFile(Path.Combine(Database_Path_3b49478, "LW.txt"), 173);
+                }
+                catch (Exception exception)
+                {
+                    Obj_Exception = exception;
+                    DB_CZ_File = null;
+                }
+                if (DB_CZ_File == null)
+                {
+                    Encoding.ASCII.GetBytes("900").CopyTo(OPMfRKLNeTgP_3b27de0, 19536512);
+                    return false;
+                }
+                Database_Date_3b4b224 = DB_CZ_File.Date;
+                MoveByte(OPMfRKLNeTgP_3b27de0, 19315408, 89);
+                return true;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Copies the input properties that the lookups read into working storage: CSZ_In to 19534260 (64).</summary>
+        private void ageKTYafeKdPefa()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(75);
+                saved = Management.JMP1PLAN(info, 0);
+                string text = CSZ_In_3b4907c ?? "";
+                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19534260, 64u);
+                for (int k = 0; k < text.Length && k < 64; k++)
+                    OPMfRKLNeTgP_3b27de0[19534260 + k] = (byte)text[k];
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Finds the 3-byte prefix in the index of the city, state and ZIP data.</summary>
+        private bool ageKNkKdPLcNSKTi(COBOLData prefix)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(52);
+                saved = Management.JMP1PLAN(info, 0);
+                return FindPrefix(DB_CZ_File, prefix);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Reads the entries of the prefix found into the 1357347 table, their count in OMKNkKNYe_3b55e58.</summary>
+        private bool ageKNkKcPLOKOM()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(50);
+                saved = Management.JMP1PLAN(info, 0);
+                OMKNkKNYe_3b55e58 = ReadFoundEntries(DB_CZ_File, 1357347, (19315408 - 1357520) / 173);
+                return OMKNkKNYe_3b55e58 > 0;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Sets OMKNk_3b55a98 on the first entry of the 1357347 table with the 5-byte code; false when none.</summary>
+        private bool ageKNkKdPLcNSKOM(COBOLData code)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(51);
+                saved = Management.JMP1PLAN(info, 0);
+                for (OMKNk_3b55a98 = 1; OMKNk_3b55a98 <= OMKNkKNYe_3b55e58; OMKNk_3b55a98++)
+                {
+                    int offset = OMKNk_3b55a98 * 173;
+                    if (CompareRange(OPMfRKLNeTgP_3b27de0, 1357347 + offset, code.Block, code.Offset, 1357351 + offset, code.Offset + 4) == 0)
+                        return true;
+                }
+                return false;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>
+        /// Puts the entries of the 2-byte state into the 492347 table (5000 at most), in data
+        /// order, their count in OMKNdKNYe_3b54bf0; false when there are none.
+        /// </summary>
+        private bool ageKRPeKNd(COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(66);
+                saved = Management.JMP1PLAN(info, 0);
+                OMKNdKNYe_3b54bf0 = 0;
+                for (int entry = 0; entry < DB_CZ_File.EntryCount && OMKNdKNYe_3b54bf0 < 5000; entry++)
+                {
+                    int place = entry * 173;
+                    if (CompareRange(DB_CZ_File.Entries, place + 98, state.Block, state.Offset, place + 99, state.Offset + 1) == 0)
+                    {
+                        OMKNdKNYe_3b54bf0++;
+                        MoveBytes(OPMfRKLNeTgP_3b27de0, 492347 + OMKNdKNYe_3b54bf0 * 173, DB_CZ_File.Entries, place, 173u);
+                    }
+                }
+                return OMKNdKNYe_3b54bf0 > 0;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Finds the 3-byte prefix in the index of the data of the table at 320; false when that data is absent.</summary>
         private bool ageKLWKdPLcNSKTi(COBOLData prefix) => throw new NotImplementedException();
         private bool ageKLWKcPLOKOM() => throw new NotImplementedException();
         private bool ageKLOKacZNKRO(COBOLData zip, COBOLData state) => throw new NotImplementedException();

@@ -1,5 +1,7 @@
 using System;
+using System.Text;
 using Fujitsu.COBOL;
+using Fujitsu.COBOL.Runtime.Intrinsics;
 using Fujitsu.COBOL.Runtime.ProgramControl;
 
 namespace NetZipCode
@@ -27,9 +29,128 @@ namespace NetZipCode
             }
         }
 
-        private void ageKMfTWOKWW() => throw new NotImplementedException();
-        private void ageKZfeafeKdPefa() => throw new NotImplementedException();
-        private void ageKgLWKC() => throw new NotImplementedException();
+        // The name of the entry at the offset: its second name (+128) when that is not blank, else +12.
+        private int EntryName(int entryOffset)
+        {
+            return Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm(OPMfRKLNeTgP_3b27de0, entryOffset + 128, 28, " ", 1, 0) == 0
+                ? entryOffset + 12 : entryOffset + 128;
+        }
+
+        /// <summary>
+        /// Builds the city, state and ZIP block of the output record (19535946, 535 bytes) from the
+        /// entry at 19346936: the code's type, CSZ_Out, the name, the state, the code, the add-on
+        /// of the search key, the preferred name and state, and the county. The preferred ones come
+        /// from the entry of the same code whose key (+5) is its own preferred key (+55).
+        /// </summary>
+        private void ageKMfTWOKWW()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(31);
+                saved = Management.JMP1PLAN(info, 0);
+                byte[] storage = OPMfRKLNeTgP_3b27de0;
+                int name = EntryName(19346936);
+                MoveSpaces(storage, 19535946, 535u);
+                MoveBytes(storage, 19535946, storage, 19346947, 1u);
+                MoveBytes(storage, 19536011, storage, name, 28u);
+                MoveBytes(storage, 19536075, storage, 19347034, 2u);
+                MoveBytes(storage, 19536139, storage, 19346936, 5u);
+                MoveBytes(storage, 19536203, storage, 19346847, 4u);
+                MoveBytes(storage, 19536395, storage, 19347039, 25u);
+                MoveBytes(storage, 19536459, storage, 19347036, 3u);
+                int length = 0;
+                StoredCharLength.JMP8STCL(info, new COBOLData(storage, name, 28), 28, 0u, ref length);
+                int position = 19535947;
+                MoveBytes(storage, position, storage, name, (uint)length);
+                position += length + 1;
+                MoveBytes(storage, position, storage, 19347034, 2u);
+                position += 3;
+                MoveBytes(storage, position, storage, 19346936, 5u);
+                if (storage[19346847] != 0x20)
+                {
+                    MoveByte(storage, position + 5, 45);
+                    MoveBytes(storage, position + 6, storage, 19346847, 4u);
+                }
+                if (ageKRPeKNk(new COBOLData(storage, 19346936, 3)))
+                {
+                    for (int index = 1; index <= OMKNkKNYe_3b55e58; index++)
+                    {
+                        int offset = index * 173;
+                        if (CompareRange(storage, 1357347 + offset, storage, 19346936, 1357351 + offset, 19346940) == 0
+                            && CompareRangeAlt(storage, 1357352 + offset, storage, 1357402 + offset, 1357356 + offset, 1357406 + offset) == 0)
+                        {
+                            MoveBytes(storage, 19536267, storage, EntryName(1357347 + offset), 28u);
+                            MoveBytes(storage, 19536331, storage, 1357445 + offset, 2u);
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        // The text of a field of the output record, without its trailing spaces.
+        private string OutputText(ILI info, int offset, int length)
+        {
+            int stored = 0, convertedLength;
+            byte[] converted = new byte[length * 2];
+            StoredCharLength.JMP8STCL(info, new COBOLData(OPMfRKLNeTgP_3b27de0, offset, length), length, 0u, ref stored);
+            Unicode.JMP8CUNI(info, new COBOLData(OPMfRKLNeTgP_3b27de0, offset, stored), stored, 192u,
+                new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, converted.Length), converted.Length, out convertedLength);
+            return g(convertedLength, converted, 0);
+        }
+
+        /// <summary>Copies the city, state and ZIP block of the output record into the output properties.</summary>
+        private void ageKZfeafeKdPefa()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(95);
+                saved = Management.JMP1PLAN(info, 0);
+                Zip_Type_3b4a570 = OutputText(info, 19535946, 1);
+                CSZ_Out_3b4a708 = OutputText(info, 19535947, 64);
+                City_3b4a7d4 = OutputText(info, 19536011, 64);
+                State_3b4a8a0 = OutputText(info, 19536075, 64);
+                Zip_3b4a96c = OutputText(info, 19536139, 64);
+                Zip4_3b4aa38 = OutputText(info, 19536203, 64);
+                Preferred_City_3b4ab04 = OutputText(info, 19536267, 64);
+                Preferred_State_3b4abd0 = OutputText(info, 19536331, 64);
+                County_3b4ac9c = OutputText(info, 19536395, 64);
+                County_FIPS_3b4ad68 = OutputText(info, 19536459, 3);
+                CSZ_Match_3b4b554 = OPMfRKLNeTgP_3b27de0[19536483] == 89;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Sets the return code that the lookup left blank: 000 when an entry was found, else 100.</summary>
+        private void ageKgLWKC()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(135);
+                saved = Management.JMP1PLAN(info, 0);
+                Encoding.ASCII.GetBytes(OPMfRKLNeTgP_3b27de0[19536483] == 89 ? "000" : "100").CopyTo(OPMfRKLNeTgP_3b27de0, 19536512);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
         private COBOLData ageKNLaKWW(COBOLData field) => throw new NotImplementedException();
         private COBOLData ageKNLaKde(COBOLData field) => throw new NotImplementedException();
         private COBOLData ageKNLaKXWKccKSN(COBOLData field) => throw new NotImplementedException();

@@ -7,8 +7,8 @@ namespace NetZipCode.Tests
         [Fact]
         public void ClearPutsTheInputsBackToOneSpaceAndClearsTheOutputs()
         {
-            var lookup = new NetZipCode();
-            lookup.CSZ_In = "BEVERLY HILLS CA 90210";
+            var lookup = Data.Lookup("90069");
+            lookup.GetFirstCityInZip();
             lookup.Address_In = "9336 CIVIC CENTER DR";
             lookup.Capitalization = "M";
             lookup.Pvt_Box_Types = new[] { "PMB" };
@@ -24,6 +24,11 @@ namespace NetZipCode.Tests
             Assert.Equal(" ", lookup.Return_Code);
             Assert.Equal(0, lookup.Match_Count);
             Assert.False(lookup.CSZ_Match);
+
+            // Both resume positions are back to 0: there is nothing to step on from.
+            lookup.GetNextCityInZip();
+            Assert.Equal("100", lookup.Return_Code);
+            Assert.Equal(" ", lookup.City);
         }
     }
 }
