@@ -10,9 +10,9 @@ namespace NetZipCodeExample
     {
         private static int Main(string[] args)
         {
-            if (args.Length < 3 || args[1] != "cities")
+            if (args.Length < 3 || (args[1] != "cities" && args[1] != "zips"))
             {
-                Console.Error.WriteLine("usage: NetZipCodeExample DATABASE_PATH cities CSZ_IN [CAPITALIZATION]");
+                Console.Error.WriteLine("usage: NetZipCodeExample DATABASE_PATH cities|zips CSZ_IN [CAPITALIZATION]");
                 return 2;
             }
             var lookup = new NetZipCode.NetZipCode();
@@ -20,11 +20,19 @@ namespace NetZipCodeExample
             lookup.CSZ_In = args[2];
             if (args.Length > 3)
                 lookup.Capitalization = args[3];
-            lookup.GetFirstCityInZip();
+            // cities: the cities of the ZIP code in CSZ_In; zips: the ZIP codes of the city and state in CSZ_In.
+            bool cities = args[1] == "cities";
+            if (cities)
+                lookup.GetFirstCityInZip();
+            else
+                lookup.GetFirstZipInCity();
             Print(lookup);
             while (lookup.Return_Code == "000")
             {
-                lookup.GetNextCityInZip();
+                if (cities)
+                    lookup.GetNextCityInZip();
+                else
+                    lookup.GetNextZipInCity();
                 Print(lookup);
             }
             return 0;

@@ -169,6 +169,98 @@ namespace NetZipCode
         }
         
         /// <summary>
+        /// Finds the first entry of the city named in the text before the state, in the state
+        /// named there, and stores its index as the zip resume position, so that GetNextZipInCity
+        /// steps on from it. The city resume position is cleared.
+        /// </summary>
+        public virtual void GetFirstZipInCity()
+        {
+            int resumeCode = default;
+            ILI lineInfo = default;
+            int length = default, convertedLength = default;
+            try
+            {
+                lineInfo = GetLineInfo(4);
+                resumeCode = Management.JMP1PLAN(lineInfo, 0);
+                byte[] converted = new byte[16];
+                int offset;
+                ClearResults();
+                ageKNWPLcKNZMZWKZfeafeKacZad();
+                OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
+                OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
+                ageKTYafeKdPefa();
+                if (OPMfRKLNeTgP_3b27de0[19315408] == 78 && !ageKTYTe())
+                {
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                }
+                else
+                {
+                    ageKcLhKWWKaLcdP();
+                    if (WWKQWOKNYe_3b64d44 != 0)
+                    {
+                        ageKcLhKWWKTOKaLddKB();
+                        ageKcLhKWWKTOKaLddKC();
+                        ageKcLhKWWKOea();
+                        // The city is the words of the rows before the state row, one space
+                        // between them, in the first 32 bytes of the key; the state follows it.
+                        if (WWKdeLePKWZN_3b667c4 > 1)
+                        {
+                            MoveSpaces(OPMfRKLNeTgP_3b27de0, 19346776, 75);
+                            int position = 19346776;
+                            for (int row = 1; row < WWKdeLePKWZN_3b667c4 && position < 19346808; row++)
+                            {
+                                offset = (19316905 + (row * 807));
+                                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, offset, 32), 32, 0, ref length);
+                                length = System.Math.Min(length, 19346808 - position);
+                                MoveBytes(OPMfRKLNeTgP_3b27de0, position, OPMfRKLNeTgP_3b27de0, offset, (uint)length);
+                                position = position + length + 1;
+                            }
+                            offset = (WWKdeLePKWZN_3b667c4 * 807);
+                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346840, OPMfRKLNeTgP_3b27de0, (19317300 + offset), 2);
+                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346856, OPMfRKLNeTgP_3b27de0, 19346776, 75);
+                            if (ageKRPeKNd(new COBOLData(OPMfRKLNeTgP_3b27de0, 19346840, 2)))
+                            {
+                                // The first entry of the state whose 24-byte name is the city's
+                                // starts the list, as in GetNextZipInCity.
+                                for (OMKNd_3b548f0 = 1; OMKNd_3b548f0 <= OMKNdKNYe_3b54bf0; OMKNd_3b548f0++)
+                                {
+                                    offset = (OMKNd_3b548f0 * 173);
+                                    if (i(OPMfRKLNeTgP_3b27de0, (492359 + offset), OPMfRKLNeTgP_3b27de0, 19346776, 24, (492383 + offset), 19346800) == 0)
+                                    {
+                                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
+                                        OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = OMKNd_3b548f0;
+                                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (492347 + offset), 173);
+                                        ageKMfTWOKWW();
+                                        ageKZfeafeKdPefa();
+                                        break;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
+                Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                if ((cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19536512, 3, 2314885392840523776, 3) == 0))
+                {
+                    ageKgLWKC();
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                }
+            }
+            finally
+            {
+                if (resumeCode != 0)
+                    Management.JMP1PLAN(lineInfo, resumeCode);
+            }
+            return;
+        }
+        
+        /// <summary>
         /// Resumes one entry after the saved city position and looks for the next flagged entry
         /// under the same key whose name differs from the current one. A saved position of 0 means
         /// there is nothing to resume.
