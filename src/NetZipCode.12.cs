@@ -114,7 +114,10 @@ namespace NetZipCode
             }
         }
 
-        /// <summary>Copies the input properties that the lookups read into working storage: CSZ_In to 19534260 (64).</summary>
+        /// <summary>
+        /// Copies the input properties that the lookups read into working storage: CSZ_In to
+        /// 19534260 (64), the first letter of Capitalization to 19534324.
+        /// </summary>
         private void ageKTYafeKdPefa()
         {
             int saved = 0;
@@ -127,6 +130,8 @@ namespace NetZipCode
                 MoveSpaces(OPMfRKLNeTgP_3b27de0, 19534260, 64u);
                 for (int k = 0; k < text.Length && k < 64; k++)
                     OPMfRKLNeTgP_3b27de0[19534260 + k] = (byte)text[k];
+                text = Capitalization_3b49214 ?? "";
+                MoveByte(OPMfRKLNeTgP_3b27de0, 19534324, (byte)(text.Length > 0 ? text[0] : ' '));
             }
             finally
             {

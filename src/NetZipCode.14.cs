@@ -106,7 +106,10 @@ namespace NetZipCode
             return g(convertedLength, converted, 0);
         }
 
-        /// <summary>Copies the city, state and ZIP block of the output record into the output properties.</summary>
+        /// <summary>
+        /// Capitalizes the output record as the byte at 19534324 says, then copies its city, state
+        /// and ZIP block into the output properties.
+        /// </summary>
         private void ageKZfeafeKdPefa()
         {
             int saved = 0;
@@ -115,6 +118,8 @@ namespace NetZipCode
             {
                 info = GetLineInfo(95);
                 saved = Management.JMP1PLAN(info, 0);
+                ageKWWKNLaTeLWTkLeTZY();
+                ageKLOKNLaTeLWTkLeTZY();
                 Zip_Type_3b4a570 = OutputText(info, 19535946, 1);
                 CSZ_Out_3b4a708 = OutputText(info, 19535947, 64);
                 City_3b4a7d4 = OutputText(info, 19536011, 64);
@@ -151,10 +156,94 @@ namespace NetZipCode
                     Management.JMP1PLAN(info, saved);
             }
         }
-        private COBOLData ageKNLaKWW(COBOLData field) => throw new NotImplementedException();
-        private COBOLData ageKNLaKde(COBOLData field) => throw new NotImplementedException();
-        private COBOLData ageKNLaKXWKccKSN(COBOLData field) => throw new NotImplementedException();
-        private COBOLData ageKNLaKBde(COBOLData field) => throw new NotImplementedException();
+        // A lower-case copy of the 64-byte field with the first letter of each word upper case, or
+        // only the first letter of the field. A word starts after a byte that is no letter or digit.
+        private COBOLData Capitalized(ILI info, COBOLData field, bool everyWord)
+        {
+            byte[] result = new byte[64];
+            LowerCase.JMP8LCAS(info, field, 64, new COBOLData(result, 0, 64));
+            bool wordStart = true;
+            for (int k = 0; k < 64; k++)
+            {
+                bool letter = result[k] >= 0x61 && result[k] <= 0x7A;
+                bool alphanumeric = letter || (result[k] >= 0x30 && result[k] <= 0x39);
+                if (wordStart && letter)
+                    result[k] = (byte)(result[k] - 0x20);
+                if (everyWord)
+                    wordStart = !alphanumeric;
+                else if (alphanumeric)
+                    wordStart = false;
+            }
+            return new COBOLData(result, 0, 64);
+        }
+
+        private COBOLData ageKNLaKWW(COBOLData field)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(34);
+                saved = Management.JMP1PLAN(info, 0);
+                return Capitalized(info, field, true);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private COBOLData ageKNLaKde(COBOLData field)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(36);
+                saved = Management.JMP1PLAN(info, 0);
+                return Capitalized(info, field, true);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private COBOLData ageKNLaKXWKccKSN(COBOLData field)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(35);
+                saved = Management.JMP1PLAN(info, 0);
+                return Capitalized(info, field, true);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private COBOLData ageKNLaKBde(COBOLData field)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(33);
+                saved = Management.JMP1PLAN(info, 0);
+                return Capitalized(info, field, false);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
         private void ageKRPeKOaN() => throw new NotImplementedException();
     }
 }
