@@ -233,13 +233,160 @@ namespace NetZipCode
         }
 
         /// <summary>Finds the 3-byte prefix in the index of the data of the table at 320; false when that data is absent.</summary>
-        private bool ageKLWKdPLcNSKTi(COBOLData prefix) => throw new NotImplementedException();
-        private bool ageKLWKcPLOKOM() => throw new NotImplementedException();
-        private bool ageKLOKacZNKRO(COBOLData zip, COBOLData state) => throw new NotImplementedException();
-        private bool ageKLOKacZNKSN(COBOLData zip, COBOLData state) => throw new NotImplementedException();
-        private bool ageKLOKacZNKXW(COBOLData zip, COBOLData state) => throw new NotImplementedException();
-        private bool ageKLOKacZNKaZ(COBOLData zip, COBOLData state) => throw new NotImplementedException();
-        private bool ageKLOKacZNKcc(COBOLData zip, COBOLData state) => throw new NotImplementedException();
-        private bool ageKLOKacZNKde(COBOLData zip, COBOLData state) => throw new NotImplementedException();
+        private bool ageKLWKdPLcNSKTi(COBOLData prefix)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(29);
+                saved = Management.JMP1PLAN(info, 0);
+                return FindPrefix(DB_LW_File, prefix);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>Reads the entries of the prefix found into the table whose entry 1 starts at 320.</summary>
+        private bool ageKLWKcPLOKOM()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(28);
+                saved = Management.JMP1PLAN(info, 0);
+                return ReadFoundEntries(DB_LW_File, 320 - 173, (492347 - 320) / 173) > 0;
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        /// <summary>
+        /// Whether the 5-byte code is in the data with the 2-byte state: the action of each source
+        /// that FindZipCode tries, run after its test has stepped past the words it recognised.
+        /// </summary>
+        private bool ZipCodeInState(COBOLData zip, COBOLData state)
+        {
+            if (!ageKRPeKNk(new COBOLData(zip.Block, zip.Offset, 3)) || !ageKNkKdPLcNSKOM(new COBOLData(zip.Block, zip.Offset, 5)))
+                return false;
+            for (int index = OMKNk_3b55a98; index <= OMKNkKNYe_3b55e58; index++)
+            {
+                int offset = index * 173;
+                if (CompareRange(OPMfRKLNeTgP_3b27de0, 1357347 + offset, zip.Block, zip.Offset, 1357351 + offset, zip.Offset + 4) != 0)
+                    break;
+                if (CompareRange(OPMfRKLNeTgP_3b27de0, 1357445 + offset, state.Block, state.Offset, 1357446 + offset, state.Offset + 1) == 0)
+                    return true;
+            }
+            return false;
+        }
+
+        private bool ageKLOKacZNKRO(COBOLData zip, COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(15);
+                saved = Management.JMP1PLAN(info, 0);
+                return ZipCodeInState(zip, state);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private bool ageKLOKacZNKSN(COBOLData zip, COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(17);
+                saved = Management.JMP1PLAN(info, 0);
+                return ZipCodeInState(zip, state);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private bool ageKLOKacZNKXW(COBOLData zip, COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(20);
+                saved = Management.JMP1PLAN(info, 0);
+                return ZipCodeInState(zip, state);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private bool ageKLOKacZNKaZ(COBOLData zip, COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(22);
+                saved = Management.JMP1PLAN(info, 0);
+                return ZipCodeInState(zip, state);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private bool ageKLOKacZNKcc(COBOLData zip, COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(24);
+                saved = Management.JMP1PLAN(info, 0);
+                return ZipCodeInState(zip, state);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
+
+        private bool ageKLOKacZNKde(COBOLData zip, COBOLData state)
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(26);
+                saved = Management.JMP1PLAN(info, 0);
+                return ZipCodeInState(zip, state);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
     }
 }

@@ -244,6 +244,32 @@ namespace NetZipCode
                     Management.JMP1PLAN(info, saved);
             }
         }
-        private void ageKRPeKOaN() => throw new NotImplementedException();
+        /// <summary>
+        /// Fills positions 10 and 11 of the 12-digit field at 19316888 with the last two digits of
+        /// the street number in the output record (19534986), 00 when it holds no digit.
+        /// </summary>
+        private void ageKRPeKOaN()
+        {
+            int saved = 0;
+            ILI info = null;
+            try
+            {
+                info = GetLineInfo(69);
+                saved = Management.JMP1PLAN(info, 0);
+                int number = 0;
+                for (int k = 0; k < 64; k++)
+                {
+                    byte value = OPMfRKLNeTgP_3b27de0[19534986 + k];
+                    if (value >= 0x30 && value <= 0x39)
+                        number = (number * 10 + (value - 0x30)) % 100;
+                }
+                StoreNumber(OPMfRKLNeTgP_3b27de0, 19316897, 2, number);
+            }
+            finally
+            {
+                if (saved != 0)
+                    Management.JMP1PLAN(info, saved);
+            }
+        }
     }
 }
