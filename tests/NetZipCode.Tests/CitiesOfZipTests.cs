@@ -34,11 +34,13 @@ namespace NetZipCode.Tests
             Assert.False(lookup.CSZ_Match);
         }
 
-        [Fact]
-        public void CityAndStateBeforeTheCodeGiveTheSameResultAsTheCodeAlone()
+        [Theory]
+        [InlineData("los angeles, ca 90046")]
+        [InlineData("LOS ANGELES CA 90046-1234")]
+        public void CityAndStateBeforeTheCodeGiveTheSameResultAsTheCodeAlone(string cszIn)
         {
             var alone = Data.Lookup("90046");
-            var withCity = Data.Lookup("los angeles, ca 90046");
+            var withCity = Data.Lookup(cszIn);
 
             alone.GetFirstCityInZip();
             withCity.GetFirstCityInZip();
