@@ -1,4 +1,3 @@
-using System;
 using System.Text;
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.Intrinsics;

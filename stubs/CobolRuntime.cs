@@ -14,30 +14,25 @@ namespace Fujitsu.COBOL
         {
             Block = block;
             Offset = offset;
-            Length = length;
         }
 
         public byte[] Block { get; }
         public int Offset { get; }
-        public int Length { get; }
     }
 
     public sealed class COBOLDataAttribute : Attribute
     {
-        public COBOLDataAttribute(string descriptor) { Descriptor = descriptor; }
-        public string Descriptor { get; }
+        public COBOLDataAttribute(string descriptor) { }
     }
 
     public sealed class COBOLCompileOptionAttribute : Attribute
     {
-        public COBOLCompileOptionAttribute(string options) { Options = options; }
-        public string Options { get; }
+        public COBOLCompileOptionAttribute(string options) { }
     }
 
     public sealed class COBOLRuntimeCodingSystemAttribute : Attribute
     {
-        public COBOLRuntimeCodingSystemAttribute(string codingSystem) { CodingSystem = codingSystem; }
-        public string CodingSystem { get; }
+        public COBOLRuntimeCodingSystemAttribute(string codingSystem) { }
     }
 }
 
@@ -48,17 +43,12 @@ namespace Fujitsu.COBOL.Runtime.ProgramControl
     {
     }
 
-    /// <summary>The line information of one member: its slot and its class's area.</summary>
+    /// <summary>The line information of one member (its slot in its class's area); this runtime keeps none of it.</summary>
     public sealed class ILI
     {
         public ILI(int index, LIA area)
         {
-            Index = index;
-            Area = area;
         }
-
-        public int Index { get; }
-        public LIA Area { get; }
     }
 
     public static class Management
