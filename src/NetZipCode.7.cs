@@ -149,9 +149,9 @@ namespace NetZipCode
 						,19351493 + offset
 						,32, "げ呕E", 5, " ", 1, 0) == 0)
 					{
-						iQWO_3b5b36c = 2 + iQWO_3b5b36c;
-					}else{
 						iQWO_3b5b36c = 3 + iQWO_3b5b36c;
+					}else{
+						iQWO_3b5b36c = 2 + iQWO_3b5b36c;
 					}
 					return (true);
 				}
