@@ -177,12 +177,11 @@ namespace NetZipCode
         {
             int resumeCode = default;
             ILI lineInfo = default;
-            int length = default, convertedLength = default;
+            int length = default;
             try
             {
                 lineInfo = GetLineInfo(4);
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
-                byte[] converted = new byte[16];
                 int offset;
                 ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
@@ -191,9 +190,7 @@ namespace NetZipCode
                 ageKTYafeKdPefa();
                 if (OPMfRKLNeTgP_3b27de0[19315408] == 78 && !ageKTYTe())
                 {
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 }
                 else
                 {
@@ -241,15 +238,11 @@ namespace NetZipCode
                         }
                     }
                 }
-                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 if ((cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     ageKgLWKC();
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 }
             }
             finally

@@ -99,14 +99,14 @@ namespace NetZipCode {
                         MoveBytes(OPMfRKLNeTgP_3b27de0, 19535562, workBuffer, 0, (uint)64);
                     }
                     else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x50L /* x"50" */ ) {
-                        // The z call fills the 6 bytes from 19535434 to 19535439. d then handles
+                        // The z call fills the 6 bytes from 19535434 to 19535439. MoveSpaces then handles
                         // the 58 bytes from 19535440, so together they cover one 64-byte field (6
                         // + 58 = 64).
                         z(OPMfRKLNeTgP_3b27de0, 19535434, 1109413712, 19535438, 132419246116688L);
                         MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535440, 58);
                     }
                     else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x47L /* x"47" */ ) {
-                        // The 16 literal bytes plus the 48 bytes handled by d from 19535130 make
+                        // The 16 literal bytes plus the 48 bytes handled by MoveSpaces from 19535130 make
                         // up the full 64-byte field at 19535114 (16 + 48 = 64).
                         MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, __LiteralArea, 1885, (uint)16);
                         MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535130, 48);
@@ -386,7 +386,7 @@ namespace NetZipCode {
                 }
                 n(length, length, joined, position, OPMfRKLNeTgP_3b27de0, 19389832, 32, 32);
                 position = position + length;
-                // joined was filled by d before anything was copied into it. All 32 bytes written
+                // joined was filled by MoveSpaces before anything was copied into it. All 32 bytes written
                 // back are therefore defined, including those past the joined text.
                 MoveBytes(OPMfRKLNeTgP_3b27de0, 19389832, joined, 0, (uint)32);
             }
