@@ -21,33 +21,33 @@ namespace NetZipCode {
             try {
                 byte[] workBuffer = new byte[584];
                 byte[] charBuffer = new byte[48];
-                if (OPMfRKLNeTgP_3b27de0[19534324] == 0x4DL /* x"4D" */ ) {
-                    COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536011, 64);
+                if (WorkingStorage[19534324] == 0x4DL /* x"4D" */ ) {
+                    COBOLData segment = new COBOLData(WorkingStorage, 19536011, 64);
                     segment = ageKNLaKWW(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19536011, workBuffer, 0, (uint)64);
-                    segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536267, 64);
+                    MoveBytes(WorkingStorage, 19536011, workBuffer, 0, (uint)64);
+                    segment = new COBOLData(WorkingStorage, 19536267, 64);
                     segment = ageKNLaKWW(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19536267, workBuffer, 0, (uint)64);
-                    segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536395, 64);
+                    MoveBytes(WorkingStorage, 19536267, workBuffer, 0, (uint)64);
+                    segment = new COBOLData(WorkingStorage, 19536395, 64);
                     segment = ageKNLaKWW(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19536395, workBuffer, 0, (uint)64);
+                    MoveBytes(WorkingStorage, 19536395, workBuffer, 0, (uint)64);
                 }
-                else if (OPMfRKLNeTgP_3b27de0[19534324] == 0x4CL /* x"4C" */ ) {
-                    COBOLData source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535946, 535);
+                else if (WorkingStorage[19534324] == 0x4CL /* x"4C" */ ) {
+                    COBOLData source = new COBOLData(WorkingStorage, 19535946, 535);
                     COBOLData target = new COBOLData(workBuffer, 0, 535);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 535, target);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19535946, workBuffer, 0, (uint)535);
-                    source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535946, 1);
+                    MoveBytes(WorkingStorage, 19535946, workBuffer, 0, (uint)535);
+                    source = new COBOLData(WorkingStorage, 19535946, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
                     // The 535-byte block is lowercased as a whole first, and then only its first
                     // byte is uppercased again. So the line keeps a leading capital and everything
                     // after it is lowercase. Swapping the two steps would leave the whole line in
                     // lowercase.
-                    m(OPMfRKLNeTgP_3b27de0, 19535946, charBuffer, 0);
+                    m(WorkingStorage, 19535946, charBuffer, 0);
                 }
             }
             finally {
@@ -71,60 +71,60 @@ namespace NetZipCode {
             try {
                 byte[] workBuffer = new byte[1336];
                 byte[] charBuffer = new byte[48];
-                if (OPMfRKLNeTgP_3b27de0[19534324] == 0x4DL /* x"4D" */ ) {
+                if (WorkingStorage[19534324] == 0x4DL /* x"4D" */ ) {
                     // A field whose first byte is x"20" is skipped. The transform only runs when
                     // the first byte is something other than a space.
-                    if (OPMfRKLNeTgP_3b27de0[19534666] != 0x20 /* x"20" */ ) {
-                        COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534666, 64);
+                    if (WorkingStorage[19534666] != 0x20 /* x"20" */ ) {
+                        COBOLData segment = new COBOLData(WorkingStorage, 19534666, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19534666, workBuffer, 0, (uint)64);
+                        MoveBytes(WorkingStorage, 19534666, workBuffer, 0, (uint)64);
                     }
-                    if (OPMfRKLNeTgP_3b27de0[19534730] != 0x20 /* x"20" */ ) {
-                        COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534730, 64);
+                    if (WorkingStorage[19534730] != 0x20 /* x"20" */ ) {
+                        COBOLData segment = new COBOLData(WorkingStorage, 19534730, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19534730, workBuffer, 0, (uint)64);
+                        MoveBytes(WorkingStorage, 19534730, workBuffer, 0, (uint)64);
                     }
-                    if (OPMfRKLNeTgP_3b27de0[19534664] == 0x4DL /* x"4D" */ || 
-                        OPMfRKLNeTgP_3b27de0[19534664] == 0x52L /* x"52" */ || 
-                        OPMfRKLNeTgP_3b27de0[19534664] == 0x48L /* x"48" */ ) {
-                        COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535434, 64);
+                    if (WorkingStorage[19534664] == 0x4DL /* x"4D" */ || 
+                        WorkingStorage[19534664] == 0x52L /* x"52" */ || 
+                        WorkingStorage[19534664] == 0x48L /* x"48" */ ) {
+                        COBOLData segment = new COBOLData(WorkingStorage, 19535434, 64);
                         segment = ageKNLaKXWKccKSN(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535434, workBuffer, 0, (uint)64);
-                        segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535562, 64);
+                        MoveBytes(WorkingStorage, 19535434, workBuffer, 0, (uint)64);
+                        segment = new COBOLData(WorkingStorage, 19535562, 64);
                         segment = ageKNLaKXWKccKSN(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535562, workBuffer, 0, (uint)64);
+                        MoveBytes(WorkingStorage, 19535562, workBuffer, 0, (uint)64);
                     }
-                    else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x50L /* x"50" */ ) {
+                    else if (WorkingStorage[19534664] == 0x50L /* x"50" */ ) {
                         // The z call fills the 6 bytes from 19535434 to 19535439. MoveSpaces then handles
                         // the 58 bytes from 19535440, so together they cover one 64-byte field (6
                         // + 58 = 64).
-                        z(OPMfRKLNeTgP_3b27de0, 19535434, 1109413712, 19535438, 132419246116688L);
-                        MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535440, 58);
+                        z(WorkingStorage, 19535434, 1109413712, 19535438, 132419246116688L);
+                        MoveSpaces(WorkingStorage, 19535440, 58);
                     }
-                    else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x47L /* x"47" */ ) {
+                    else if (WorkingStorage[19534664] == 0x47L /* x"47" */ ) {
                         // The 16 literal bytes plus the 48 bytes handled by MoveSpaces from 19535130 make
                         // up the full 64-byte field at 19535114 (16 + 48 = 64).
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, __LiteralArea, 1885, (uint)16);
-                        MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535130, 48);
+                        MoveBytes(WorkingStorage, 19535114, __LiteralArea, 1885, (uint)16);
+                        MoveSpaces(WorkingStorage, 19535130, 48);
                     }
-                    else if (OPMfRKLNeTgP_3b27de0[19534664] == 0x53L /* x"53" */ ) {
-                        COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535114, 64);
+                    else if (WorkingStorage[19534664] == 0x53L /* x"53" */ ) {
+                        COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, workBuffer, 0, (uint)64);
-                        COBOLData source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535179, 63);
+                        MoveBytes(WorkingStorage, 19535114, workBuffer, 0, (uint)64);
+                        COBOLData source = new COBOLData(WorkingStorage, 19535179, 63);
                         COBOLData target = new COBOLData(workBuffer, 0, 63);
                         global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 63, target);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535179, workBuffer, 0, (uint)63);
-                        source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535307, 63);
+                        MoveBytes(WorkingStorage, 19535179, workBuffer, 0, (uint)63);
+                        source = new COBOLData(WorkingStorage, 19535307, 63);
                         target = new COBOLData(workBuffer, 0, 63);
                         global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 63, target);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19535307, workBuffer, 0, (uint)63);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19316184, OPMfRKLNeTgP_3b27de0, 19535370, 32);
+                        MoveBytes(WorkingStorage, 19535307, workBuffer, 0, (uint)63);
+                        MoveBytes(WorkingStorage, 19316184, WorkingStorage, 19535370, 32);
                         // workBuffer is reused here as a 256-byte translation table. This is only
                         // possible because the lowercase copies above are already written back;
                         // moving this earlier would overwrite data still waiting in the buffer.
@@ -137,56 +137,56 @@ namespace NetZipCode {
                         // 19316184 just above. Each byte is replaced by the table entry indexed by
                         // its own value, which needs the 256-byte table built first.
                         do {
-                            OPMfRKLNeTgP_3b27de0[position] = workBuffer[OPMfRKLNeTgP_3b27de0[position]];
+                            WorkingStorage[position] = workBuffer[WorkingStorage[position]];
                             position = position + 1;
                             remaining = remaining - 1;
                         } while (remaining >= 0);
                         // The translated 32-byte copy is compared with the field at 19535370. Only
                         // when o returns 0 is the field passed through ageKNLaKBde and written
                         // back. Otherwise the field keeps the lowercasing-free form it had before.
-                        if (o(19535370, 19316184, 31, OPMfRKLNeTgP_3b27de0, OPMfRKLNeTgP_3b27de0, 32, 64) == 0) {
-                            segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535370, 64);
+                        if (o(19535370, 19316184, 31, WorkingStorage, WorkingStorage, 32, 64) == 0) {
+                            segment = new COBOLData(WorkingStorage, 19535370, 64);
                             segment = ageKNLaKBde(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19535370, workBuffer, 0, (uint)64);
+                            MoveBytes(WorkingStorage, 19535370, workBuffer, 0, (uint)64);
                         }
                     }
 
                     {
-                        COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19536395, 64);
+                        COBOLData segment = new COBOLData(WorkingStorage, 19536395, 64);
                         segment = ageKNLaKde(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19536395, workBuffer, 0, (uint)64);
+                        MoveBytes(WorkingStorage, 19536395, workBuffer, 0, (uint)64);
                     }
 
                     // The && stops early, so CBCAcobimm2 is only called when the type byte
                     // matches. The field at 19535114 may then go through ageKNLaKde a second time,
                     // after the type-specific handling above.
-                    if (OPMfRKLNeTgP_3b27de0[19534664] == 0x4DL /* x"4D" */ &&
-                        global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19535114, 3, (ulong)6148349175755964416, 3) == 0) {
-                            COBOLData segment = new COBOLData(OPMfRKLNeTgP_3b27de0, 19535114, 64);
+                    if (WorkingStorage[19534664] == 0x4DL /* x"4D" */ &&
+                        global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm2(WorkingStorage, 19535114, 3, (ulong)6148349175755964416, 3) == 0) {
+                            COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);
                             segment = ageKNLaKde(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19535114, workBuffer, 0, (uint)64);
+                            MoveBytes(WorkingStorage, 19535114, workBuffer, 0, (uint)64);
                     }
                 }
-                else if (OPMfRKLNeTgP_3b27de0[19534324] == 0x4CL /* x"4C" */ ) {
+                else if (WorkingStorage[19534324] == 0x4CL /* x"4C" */ ) {
                     // This lowercases all 1282 bytes starting at 19534664, including the type byte
                     // at 19534664 and the byte after it. The two uppercase steps below restore
                     // those two bytes. A type test placed after this line would see the lowercased
                     // byte.
-                    COBOLData source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534664, 1282);
+                    COBOLData source = new COBOLData(WorkingStorage, 19534664, 1282);
                     COBOLData target = new COBOLData(workBuffer, 0, 1282);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 1282, target);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19534664, workBuffer, 0, (uint)1282);
-                    source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534664, 1);
+                    MoveBytes(WorkingStorage, 19534664, workBuffer, 0, (uint)1282);
+                    source = new COBOLData(WorkingStorage, 19534664, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
-                    m(OPMfRKLNeTgP_3b27de0, 19534664, charBuffer, 0);
-                    source = new COBOLData(OPMfRKLNeTgP_3b27de0, 19534665, 1);
+                    m(WorkingStorage, 19534664, charBuffer, 0);
+                    source = new COBOLData(WorkingStorage, 19534665, 1);
                     target = new COBOLData(charBuffer, 8, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
-                    m(OPMfRKLNeTgP_3b27de0, 19534665, charBuffer, 8);
+                    m(WorkingStorage, 19534665, charBuffer, 8);
                 }
             }
             finally {
@@ -212,7 +212,7 @@ namespace NetZipCode {
                 // Otherwise both checks must hold, and the second is skipped once the first fails.
                 if (s(
                     code.Block, code.Offset,
-                    OPMfRKLNeTgP_3b27de0, 320, code.Offset + 2, 322) == 0)
+                    WorkingStorage, 320, code.Offset + 2, 322) == 0)
                     return true;
 
                 return ageKLWKdPLcNSKTi(new COBOLData(code.Block,
@@ -243,7 +243,7 @@ namespace NetZipCode {
                 // 1357520 and uses the other pair of checks.
                 if (s(
                     code.Block, code.Offset,
-                    OPMfRKLNeTgP_3b27de0, 1357520, code.Offset + 2, 1357522) == 0)
+                    WorkingStorage, 1357520, code.Offset + 2, 1357522) == 0)
                     return true;
 
                 return ageKNkKdPLcNSKTi(new COBOLData(code.Block,
@@ -271,44 +271,44 @@ namespace NetZipCode {
             entryState = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(entryInfo, 0);
             try {
                 // Only the local index moves; the caller's startIndex is read but never written.
-                // Both counters start equal to startIndex, and only LOKacTKWZNKPYO_3b6a23c is
+                // Both counters start equal to startIndex, and only AddressRangeEnd is
                 // advanced afterwards.
                 int index;
                 index = startIndex;
-                LOKacTKWZNKMPR_3b6a17c = startIndex;
-                LOKacTKWZNKPYO_3b6a23c = startIndex;
+                AddressRangeBegin = startIndex;
+                AddressRangeEnd = startIndex;
                 // Entries are 1093 bytes long, so entry 3 starts 3279 bytes past each field's
                 // base.
                 int recordOffset = index * 1093;
-                if ((OPMfRKLNeTgP_3b27de0[
+                if ((WorkingStorage[
                     19349864 + 
                         recordOffset
                     ] << 8 |
-                    OPMfRKLNeTgP_3b27de0[
+                    WorkingStorage[
                         19349865 + 
                         recordOffset
                     ]) != 0x4357L /* x"4357" */ ) {
                     recordOffset = index * 1093;
                     // When this byte is x"2D", one more entry is stepped over and the counter is
                     // advanced to match. The lookahead below then starts one entry further on.
-                    if (OPMfRKLNeTgP_3b27de0[
+                    if (WorkingStorage[
                         19349343 + 
                         recordOffset
                         ] == 0x2DL /* x"2D" */ ) {
                             index = 1 + index;
-                            LOKacTKWZNKPYO_3b6a23c = 1 + LOKacTKWZNKPYO_3b6a23c;
+                            AddressRangeEnd = 1 + AddressRangeEnd;
                     }
 
                     index = 1 + index;
                     // The lookahead is only done while index is below the entry count, so the test
                     // never reads an entry past the current count.
-                    if (index < LOKQWOKNYe_3b68320) {
+                    if (index < AddressRowCount) {
                         recordOffset = index * 1093;
                         // One match among the two immediate comparisons is enough to advance the
                         // counter once.
-                        if (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(OPMfRKLNeTgP_3b27de0, 19350010 + recordOffset, 6, (ulong)5633807420770746368, 3, (ulong)2305843009213693952, 1) == 0 ||
-                            global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(OPMfRKLNeTgP_3b27de0, 19350010 + recordOffset, 6, (ulong)5633807699943620608, 4, (ulong)2305843009213693952, 1) == 0)
-                            LOKacTKWZNKPYO_3b6a23c = 1 + LOKacTKWZNKPYO_3b6a23c;
+                        if (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(WorkingStorage, 19350010 + recordOffset, 6, (ulong)5633807420770746368, 3, (ulong)2305843009213693952, 1) == 0 ||
+                            global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(WorkingStorage, 19350010 + recordOffset, 6, (ulong)5633807699943620608, 4, (ulong)2305843009213693952, 1) == 0)
+                            AddressRangeEnd = 1 + AddressRangeEnd;
                     }
                 }
             }
@@ -376,7 +376,7 @@ namespace NetZipCode {
                         length = 32;
                         break;
                     }
-                    if ((OPMfRKLNeTgP_3b27de0[19389832 + length] << 8 | OPMfRKLNeTgP_3b27de0[19389833 + length]) == 0x2020L)
+                    if ((WorkingStorage[19389832 + length] << 8 | WorkingStorage[19389833 + length]) == 0x2020L)
                         break;
                     length = length + 1;
                 }
@@ -384,11 +384,11 @@ namespace NetZipCode {
                 if (position + length > 32) {
                     length = 32 - position;
                 }
-                n(length, length, joined, position, OPMfRKLNeTgP_3b27de0, 19389832, 32, 32);
+                n(length, length, joined, position, WorkingStorage, 19389832, 32, 32);
                 position = position + length;
                 // joined was filled by MoveSpaces before anything was copied into it. All 32 bytes written
                 // back are therefore defined, including those past the joined text.
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19389832, joined, 0, (uint)32);
+                MoveBytes(WorkingStorage, 19389832, joined, 0, (uint)32);
             }
             finally {
                 if (entryState != 0)
@@ -412,20 +412,20 @@ namespace NetZipCode {
                 // Each entry from removeIndex up to the count is overwritten by the entry one slot
                 // above it, which closes the gap. For example, with removeIndex 1 the entry at
                 // 19317712 + 807 moves to 19316905 + 807.
-                for (int index = removeIndex; index + 1L <= WWKQWOKNYe_3b64d44; index++) {
+                for (int index = removeIndex; index + 1L <= InputRowCount; index++) {
                     int recordOffset = index * 807;
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + recordOffset, OPMfRKLNeTgP_3b27de0, 19317712 + recordOffset, 807);
+                    MoveBytes(WorkingStorage, 19316905 + recordOffset, WorkingStorage, 19317712 + recordOffset, 807);
                 }
 
                 // After the shift, the slot at the old count index still holds a duplicate of the
                 // entry before it. Copying the 807 bytes at 19316904 over it clears that
                 // duplicate. The count is only reduced when it is above zero, so an empty list
                 // stays at 0 instead of going negative.
-                int lastOffset = WWKQWOKNYe_3b64d44 * 807;
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + lastOffset, OPMfRKLNeTgP_3b27de0, 19316904, 807);
+                int lastOffset = InputRowCount * 807;
+                MoveBytes(WorkingStorage, 19316905 + lastOffset, WorkingStorage, 19316904, 807);
 
-                if (WWKQWOKNYe_3b64d44 > 0)
-                    WWKQWOKNYe_3b64d44 += -1;
+                if (InputRowCount > 0)
+                    InputRowCount += -1;
             }
             finally {
                 if (entryState != 0)
@@ -450,10 +450,10 @@ namespace NetZipCode {
                 // entry one slot up. Entries at index 32 or more are not moved. When the list is
                 // full, the entry that would pass the last slot is dropped instead of being
                 // written past the table.
-                for (int index = WWKQWOKNYe_3b64d44; index >= insertIndex; index += -1) {
+                for (int index = InputRowCount; index >= insertIndex; index += -1) {
                     if (index < 32) {
                         int recordOffset = index * 807;
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19317712 + recordOffset, OPMfRKLNeTgP_3b27de0, 19316905 + recordOffset, 807);
+                        MoveBytes(WorkingStorage, 19317712 + recordOffset, WorkingStorage, 19316905 + recordOffset, 807);
                     }
                 }
 
@@ -461,10 +461,10 @@ namespace NetZipCode {
                 // the 807 bytes at 19316904. The count grows by one but never goes above 32. For
                 // example, inserting at 2 writes to 19316905 + 2*807 = 19318519.
                 int insertOffset = insertIndex * 807;
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + insertOffset, OPMfRKLNeTgP_3b27de0, 19316904, 807);
+                MoveBytes(WorkingStorage, 19316905 + insertOffset, WorkingStorage, 19316904, 807);
 
-                if (WWKQWOKNYe_3b64d44 < 32)
-                    WWKQWOKNYe_3b64d44 = 1 + WWKQWOKNYe_3b64d44;
+                if (InputRowCount < 32)
+                    InputRowCount = 1 + InputRowCount;
             }
             finally {
                 if (entryState != 0)
@@ -488,16 +488,16 @@ namespace NetZipCode {
                 // Entries from removeIndex onward move down one 1093-byte slot. The slot at the
                 // old count is then overwritten from 19347112, and the count is reduced only if it
                 // is above zero.
-                for (int index = removeIndex; index + 1L <= LOKQWOKNYe_3b68320; index++) {
+                for (int index = removeIndex; index + 1L <= AddressRowCount; index++) {
                     int recordOffset = index * 1093;
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19349307 + recordOffset, OPMfRKLNeTgP_3b27de0, 19350400 + recordOffset, 1093);
+                    MoveBytes(WorkingStorage, 19349307 + recordOffset, WorkingStorage, 19350400 + recordOffset, 1093);
                 }
 
-                int lastOffset = LOKQWOKNYe_3b68320 * 1093;
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19349307 + lastOffset, OPMfRKLNeTgP_3b27de0, 19347112, 1093);
+                int lastOffset = AddressRowCount * 1093;
+                MoveBytes(WorkingStorage, 19349307 + lastOffset, WorkingStorage, 19347112, 1093);
 
-                if (LOKQWOKNYe_3b68320 > 0)
-                    LOKQWOKNYe_3b68320 += -1;
+                if (AddressRowCount > 0)
+                    AddressRowCount += -1;
             }
             finally {
                 if (entryState != 0)
@@ -521,20 +521,20 @@ namespace NetZipCode {
                 // This is the same shifting scheme as the 807-byte list, using 1093-byte entries
                 // and capped at 32. Entries at index 32 or more are left in place, so on a full
                 // list the last entry is lost.
-                for (int index = LOKQWOKNYe_3b68320; index >= insertIndex; index += -1) {
+                for (int index = AddressRowCount; index >= insertIndex; index += -1) {
                     if (index < 32) {
                         int recordOffset = index * 1093;
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19350400 + recordOffset, OPMfRKLNeTgP_3b27de0, 19349307 + recordOffset, 1093);
+                        MoveBytes(WorkingStorage, 19350400 + recordOffset, WorkingStorage, 19349307 + recordOffset, 1093);
                     }
                 }
 
                 // The inserted slot is filled from the 1093 bytes at 19347112. Inserting at 2
                 // writes to 19349307 + 2*1093 = 19351493.
                 int insertOffset = insertIndex * 1093;
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19349307 + insertOffset, OPMfRKLNeTgP_3b27de0, 19347112, 1093);
+                MoveBytes(WorkingStorage, 19349307 + insertOffset, WorkingStorage, 19347112, 1093);
 
-                if (LOKQWOKNYe_3b68320 < 32)
-                    LOKQWOKNYe_3b68320 = 1 + LOKQWOKNYe_3b68320;
+                if (AddressRowCount < 32)
+                    AddressRowCount = 1 + AddressRowCount;
             }
             finally {
                 if (entryState != 0)

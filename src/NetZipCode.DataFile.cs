@@ -70,7 +70,7 @@ namespace NetZipCode
         private int ReadFoundEntries(DataFile file, int tableBase, int capacity)
         {
             int count = Math.Min(file.FoundCount, capacity);
-            MoveBytes(OPMfRKLNeTgP_3b27de0, tableBase + file.EntryLength, file.Entries, file.Found * file.EntryLength,
+            MoveBytes(WorkingStorage, tableBase + file.EntryLength, file.Entries, file.Found * file.EntryLength,
                 (uint)(count * file.EntryLength));
             return count;
         }
@@ -100,11 +100,11 @@ namespace NetZipCode
                 }
                 if (DB_CZ_File == null)
                 {
-                    Encoding.ASCII.GetBytes("900").CopyTo(OPMfRKLNeTgP_3b27de0, 19536512);
+                    Encoding.ASCII.GetBytes("900").CopyTo(WorkingStorage, 19536512);
                     return false;
                 }
                 Database_Date_3b4b224 = DB_CZ_File.Date;
-                MoveByte(OPMfRKLNeTgP_3b27de0, 19315408, 89);
+                MoveByte(WorkingStorage, 19315408, 89);
                 return true;
             }
             finally
@@ -127,11 +127,11 @@ namespace NetZipCode
                 info = GetLineInfo(75);
                 saved = Management.JMP1PLAN(info, 0);
                 string text = CSZ_In_3b4907c ?? "";
-                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19534260, 64u);
+                MoveSpaces(WorkingStorage, 19534260, 64u);
                 for (int k = 0; k < text.Length && k < 64; k++)
-                    OPMfRKLNeTgP_3b27de0[19534260 + k] = (byte)text[k];
+                    WorkingStorage[19534260 + k] = (byte)text[k];
                 text = Capitalization_3b49214 ?? "";
-                MoveByte(OPMfRKLNeTgP_3b27de0, 19534324, (byte)(text.Length > 0 ? text[0] : ' '));
+                MoveByte(WorkingStorage, 19534324, (byte)(text.Length > 0 ? text[0] : ' '));
             }
             finally
             {
@@ -158,7 +158,7 @@ namespace NetZipCode
             }
         }
 
-        /// <summary>Reads the entries of the prefix found into the 1357347 table, their count in OMKNkKNYe_3b55e58.</summary>
+        /// <summary>Reads the entries of the prefix found into the 1357347 table, their count in CodeTableCount.</summary>
         private bool ageKNkKcPLOKOM()
         {
             int saved = 0;
@@ -167,8 +167,8 @@ namespace NetZipCode
             {
                 info = GetLineInfo(50);
                 saved = Management.JMP1PLAN(info, 0);
-                OMKNkKNYe_3b55e58 = ReadFoundEntries(DB_CZ_File, 1357347, (19315408 - 1357520) / 173);
-                return OMKNkKNYe_3b55e58 > 0;
+                CodeTableCount = ReadFoundEntries(DB_CZ_File, 1357347, (19315408 - 1357520) / 173);
+                return CodeTableCount > 0;
             }
             finally
             {
@@ -177,7 +177,7 @@ namespace NetZipCode
             }
         }
 
-        /// <summary>Sets OMKNk_3b55a98 on the first entry of the 1357347 table with the 5-byte code; false when none.</summary>
+        /// <summary>Sets CodeTableIndex on the first entry of the 1357347 table with the 5-byte code; false when none.</summary>
         private bool ageKNkKdPLcNSKOM(COBOLData code)
         {
             int saved = 0;
@@ -186,10 +186,10 @@ namespace NetZipCode
             {
                 info = GetLineInfo(51);
                 saved = Management.JMP1PLAN(info, 0);
-                for (OMKNk_3b55a98 = 1; OMKNk_3b55a98 <= OMKNkKNYe_3b55e58; OMKNk_3b55a98++)
+                for (CodeTableIndex = 1; CodeTableIndex <= CodeTableCount; CodeTableIndex++)
                 {
-                    int offset = OMKNk_3b55a98 * 173;
-                    if (CompareRange(OPMfRKLNeTgP_3b27de0, 1357347 + offset, code.Block, code.Offset, 1357351 + offset, code.Offset + 4) == 0)
+                    int offset = CodeTableIndex * 173;
+                    if (CompareRange(WorkingStorage, 1357347 + offset, code.Block, code.Offset, 1357351 + offset, code.Offset + 4) == 0)
                         return true;
                 }
                 return false;
@@ -203,7 +203,7 @@ namespace NetZipCode
 
         /// <summary>
         /// Puts the entries of the 2-byte state into the 492347 table (5000 at most), in data
-        /// order, their count in OMKNdKNYe_3b54bf0; false when there are none.
+        /// order, their count in StateTableCount; false when there are none.
         /// </summary>
         private bool ageKRPeKNd(COBOLData state)
         {
@@ -213,17 +213,17 @@ namespace NetZipCode
             {
                 info = GetLineInfo(66);
                 saved = Management.JMP1PLAN(info, 0);
-                OMKNdKNYe_3b54bf0 = 0;
-                for (int entry = 0; entry < DB_CZ_File.EntryCount && OMKNdKNYe_3b54bf0 < 5000; entry++)
+                StateTableCount = 0;
+                for (int entry = 0; entry < DB_CZ_File.EntryCount && StateTableCount < 5000; entry++)
                 {
                     int place = entry * 173;
                     if (CompareRange(DB_CZ_File.Entries, place + 98, state.Block, state.Offset, place + 99, state.Offset + 1) == 0)
                     {
-                        OMKNdKNYe_3b54bf0++;
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 492347 + OMKNdKNYe_3b54bf0 * 173, DB_CZ_File.Entries, place, 173u);
+                        StateTableCount++;
+                        MoveBytes(WorkingStorage, 492347 + StateTableCount * 173, DB_CZ_File.Entries, place, 173u);
                     }
                 }
-                return OMKNdKNYe_3b54bf0 > 0;
+                return StateTableCount > 0;
             }
             finally
             {
@@ -276,12 +276,12 @@ namespace NetZipCode
         {
             if (!ageKRPeKNk(new COBOLData(zip.Block, zip.Offset, 3)) || !ageKNkKdPLcNSKOM(new COBOLData(zip.Block, zip.Offset, 5)))
                 return false;
-            for (int index = OMKNk_3b55a98; index <= OMKNkKNYe_3b55e58; index++)
+            for (int index = CodeTableIndex; index <= CodeTableCount; index++)
             {
                 int offset = index * 173;
-                if (CompareRange(OPMfRKLNeTgP_3b27de0, 1357347 + offset, zip.Block, zip.Offset, 1357351 + offset, zip.Offset + 4) != 0)
+                if (CompareRange(WorkingStorage, 1357347 + offset, zip.Block, zip.Offset, 1357351 + offset, zip.Offset + 4) != 0)
                     break;
-                if (CompareRange(OPMfRKLNeTgP_3b27de0, 1357445 + offset, state.Block, state.Offset, 1357446 + offset, state.Offset + 1) == 0)
+                if (CompareRange(WorkingStorage, 1357445 + offset, state.Block, state.Offset, 1357446 + offset, state.Offset + 1) == 0)
                     return true;
             }
             return false;

@@ -17,14 +17,14 @@ namespace NetZipCode
         private bool IsDigits(int offset, int count)
         {
             for (int k = 0; k < count; k++)
-                if (OPMfRKLNeTgP_3b27de0[offset + k] < 0x30 || OPMfRKLNeTgP_3b27de0[offset + k] > 0x39)
+                if (WorkingStorage[offset + k] < 0x30 || WorkingStorage[offset + k] > 0x39)
                     return false;
-            return OPMfRKLNeTgP_3b27de0[offset + count] == 0x20;
+            return WorkingStorage[offset + count] == 0x20;
         }
 
         /// <summary>
         /// Splits the city, state and ZIP input (upper case) into the 807-byte rows, one word a
-        /// row from the blank template, 32 rows at most, their count in WWKQWOKNYe_3b64d44.
+        /// row from the blank template, 32 rows at most, their count in InputRowCount.
         /// </summary>
         private void ageKcLhKWWKaLcdP()
         {
@@ -35,8 +35,8 @@ namespace NetZipCode
                 info = GetLineInfo(113);
                 saved = Management.JMP1PLAN(info, 0);
                 byte[] text = new byte[64];
-                UpperCase.JMP8UCAS(info, new COBOLData(OPMfRKLNeTgP_3b27de0, 19534260, 64), 64, new COBOLData(text, 0, 64));
-                WWKQWOKNYe_3b64d44 = 0;
+                UpperCase.JMP8UCAS(info, new COBOLData(WorkingStorage, 19534260, 64), 64, new COBOLData(text, 0, 64));
+                InputRowCount = 0;
                 int position = 0;
                 while (position < 64)
                 {
@@ -47,11 +47,11 @@ namespace NetZipCode
                         position++;
                     if (position == start)
                         continue;
-                    int row = WWKQWOKNYe_3b64d44 + 1;
+                    int row = InputRowCount + 1;
                     if (row > 32)
                         break;
                     ageKdSTQeKWWKeMWKcTRSe(ref row);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, 19316905 + row * 807, text, start, (uint)System.Math.Min(position - start, 32));
+                    MoveBytes(WorkingStorage, 19316905 + row * 807, text, start, (uint)System.Math.Min(position - start, 32));
                 }
             }
             finally
@@ -61,7 +61,7 @@ namespace NetZipCode
             }
         }
 
-        /// <summary>Marks the last row of five digits as the code row (+397 'Y'), its index in WWKkTaKWZN_3b6688c.</summary>
+        /// <summary>Marks the last row of five digits as the code row (+397 'Y'), its index in ZipCodeRow.</summary>
         private void ageKcLhKWWKTOKaLddKB()
         {
             int saved = 0;
@@ -70,13 +70,13 @@ namespace NetZipCode
             {
                 info = GetLineInfo(111);
                 saved = Management.JMP1PLAN(info, 0);
-                WWKkTaKWZN_3b6688c = 0;
-                for (int row = WWKQWOKNYe_3b64d44; row >= 1; row--)
+                ZipCodeRow = 0;
+                for (int row = InputRowCount; row >= 1; row--)
                 {
                     if (IsDigits(19316905 + row * 807, 5))
                     {
-                        WWKkTaKWZN_3b6688c = row;
-                        MoveByte(OPMfRKLNeTgP_3b27de0, 19317302 + row * 807, 89);
+                        ZipCodeRow = row;
+                        MoveByte(WorkingStorage, 19317302 + row * 807, 89);
                         break;
                     }
                 }
@@ -97,9 +97,9 @@ namespace NetZipCode
             {
                 info = GetLineInfo(112);
                 saved = Management.JMP1PLAN(info, 0);
-                int row = WWKkTaKWZN_3b6688c + 1;
-                if (WWKkTaKWZN_3b6688c != 0 && row <= WWKQWOKNYe_3b64d44 && IsDigits(19316905 + row * 807, 4))
-                    MoveByte(OPMfRKLNeTgP_3b27de0, 19317303 + row * 807, 89);
+                int row = ZipCodeRow + 1;
+                if (ZipCodeRow != 0 && row <= InputRowCount && IsDigits(19316905 + row * 807, 4))
+                    MoveByte(WorkingStorage, 19317303 + row * 807, 89);
             }
             finally
             {
@@ -109,7 +109,7 @@ namespace NetZipCode
         }
 
         /// <summary>
-        /// Marks the state row (+362 'Y', the state at +395), its index in WWKdeLePKWZN_3b667c4:
+        /// Marks the state row (+362 'Y', the state at +395), its index in StateRow:
         /// the row before the code row, or the last row when there is no code, when it is two letters.
         /// </summary>
         private void ageKcLhKWWKOea()
@@ -120,15 +120,15 @@ namespace NetZipCode
             {
                 info = GetLineInfo(110);
                 saved = Management.JMP1PLAN(info, 0);
-                WWKdeLePKWZN_3b667c4 = 0;
-                int row = WWKkTaKWZN_3b6688c != 0 ? WWKkTaKWZN_3b6688c - 1 : WWKQWOKNYe_3b64d44;
+                StateRow = 0;
+                int row = ZipCodeRow != 0 ? ZipCodeRow - 1 : InputRowCount;
                 int offset = 19316905 + row * 807;
-                if (row >= 1 && IsLetter(OPMfRKLNeTgP_3b27de0[offset]) && IsLetter(OPMfRKLNeTgP_3b27de0[offset + 1])
-                    && OPMfRKLNeTgP_3b27de0[offset + 2] == 0x20)
+                if (row >= 1 && IsLetter(WorkingStorage[offset]) && IsLetter(WorkingStorage[offset + 1])
+                    && WorkingStorage[offset + 2] == 0x20)
                 {
-                    WWKdeLePKWZN_3b667c4 = row;
-                    MoveByte(OPMfRKLNeTgP_3b27de0, offset + 362, 89);
-                    MoveBytes(OPMfRKLNeTgP_3b27de0, offset + 395, OPMfRKLNeTgP_3b27de0, offset, 2u);
+                    StateRow = row;
+                    MoveByte(WorkingStorage, offset + 362, 89);
+                    MoveBytes(WorkingStorage, offset + 395, WorkingStorage, offset, 2u);
                 }
             }
             finally

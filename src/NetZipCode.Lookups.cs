@@ -38,8 +38,8 @@ namespace NetZipCode
                 ageKNWPLcKYPeKTYafeKacZad();
                 ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
-                OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
-                OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
+                ZipInCityPosition = 0;
+                CityInZipPosition = 0;
             }
             finally
             {
@@ -78,64 +78,64 @@ namespace NetZipCode
                 int offset;
                 ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
-                OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
-                OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
+                ZipInCityPosition = 0;
+                CityInZipPosition = 0;
                 ageKTYafeKdPefa();
                 // When byte 19315408 is 78 and ageKTYTe fails, no lookup runs and only the
                 // three-byte result field is converted into Return_Code.
-                if (OPMfRKLNeTgP_3b27de0[19315408] == 78 && !ageKTYTe())
+                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
                 {
                     // Gets the stored length of the three-byte result field first, so that only
                     // that many bytes are converted to Unicode. The converted buffer holds at most
                     // 6 bytes, which is two bytes per character.
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 }
                 else
                 {
                     ageKcLhKWWKaLcdP();
-                    if (WWKQWOKNYe_3b64d44 != 0)
+                    if (InputRowCount != 0)
                     {
                         ageKcLhKWWKTOKaLddKB();
                         ageKcLhKWWKTOKaLddKC();
                         ageKcLhKWWKOea();
-                        if (WWKkTaKWZN_3b6688c != 0)
+                        if (ZipCodeRow != 0)
                         {
                             // Clears the 75-byte key area before the five code bytes are copied
                             // in. Stale bytes from an earlier lookup would otherwise reach the
                             // comparisons.
-                            MoveSpaces(OPMfRKLNeTgP_3b27de0, 19346776, 75);
+                            MoveSpaces(WorkingStorage, 19346776, 75);
                             // Table rows are 807 bytes wide. For example, row 2 starts 1614 bytes
                             // past the base.
-                            offset = (WWKkTaKWZN_3b6688c * 807);
-                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346842, OPMfRKLNeTgP_3b27de0, (19316905 + offset), 5);
-                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346856, OPMfRKLNeTgP_3b27de0, 19346776, 75);
-                            if (ageKRPeKNk(new COBOLData(OPMfRKLNeTgP_3b27de0, 19346842, 3))
-                                && ageKNkKdPLcNSKOM(new COBOLData(OPMfRKLNeTgP_3b27de0, 19346842, 5)))
+                            offset = (ZipCodeRow * 807);
+                            MoveBytes(WorkingStorage, 19346842, WorkingStorage, (19316905 + offset), 5);
+                            MoveBytes(WorkingStorage, 19346856, WorkingStorage, 19346776, 75);
+                            if (ageKRPeKNk(new COBOLData(WorkingStorage, 19346842, 3))
+                                && ageKNkKdPLcNSKOM(new COBOLData(WorkingStorage, 19346842, 5)))
                             {
-                                // The loop continues from the current value of OMKNk_3b55a98 and
+                                // The loop continues from the current value of CodeTableIndex and
                                 // does not reset it. The scan stops at the first row whose key
                                 // differs, because h returning nonzero ends the search.
-                                for (; OMKNk_3b55a98 <= OMKNkKNYe_3b55e58; OMKNk_3b55a98++)
+                                for (; CodeTableIndex <= CodeTableCount; CodeTableIndex++)
                                 {
                                     // Entries are 173 bytes wide. Entry 3 therefore starts 519
                                     // bytes past 1357347.
-                                    offset = (OMKNk_3b55a98 * 173);
-                                    if (CompareRange(OPMfRKLNeTgP_3b27de0, (1357347 + offset), OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + offset), 19346846) != 0)
+                                    offset = (CodeTableIndex * 173);
+                                    if (CompareRange(WorkingStorage, (1357347 + offset), WorkingStorage, 19346842, (1357351 + offset), 19346846) != 0)
                                     {
                                         break;
                                     }
                                     // Only entries flagged with byte 89 count as a match.
                                     // Unflagged entries that share the same key are skipped.
-                                    if (OPMfRKLNeTgP_3b27de0[(1357401 + offset)] == 89)
+                                    if (WorkingStorage[(1357401 + offset)] == 89)
                                     {
-                                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
-                                        OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = OMKNk_3b55a98;
+                                        MoveByte(WorkingStorage, 19536483, 89);
+                                        CityInZipPosition = CodeTableIndex;
                                         // The whole 173-byte entry is copied into the
                                         // current-record area, and the next two calls read it from
                                         // there.
-                                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (1357347 + offset), 173);
+                                        MoveBytes(WorkingStorage, 19346936, WorkingStorage, (1357347 + offset), 173);
                                         ageKMfTWOKWW();
                                         ageKZfeafeKdPefa();
                                         break;
@@ -147,16 +147,16 @@ namespace NetZipCode
                 }
                 // Return_Code is always refreshed from the result field, even when nothing was
                 // found.
-                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                 Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 // If the result field still equals the constant after the lookup, ageKgLWKC runs
                 // and Return_Code is derived again from the updated field.
-                if ((cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19536512, 3, 2314885392840523776, 3) == 0))
+                if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     ageKgLWKC();
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 }
             }
@@ -185,50 +185,50 @@ namespace NetZipCode
                 int offset;
                 ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
-                OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
-                OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
+                ZipInCityPosition = 0;
+                CityInZipPosition = 0;
                 ageKTYafeKdPefa();
-                if (OPMfRKLNeTgP_3b27de0[19315408] == 78 && !ageKTYTe())
+                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
                 {
                     Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 }
                 else
                 {
                     ageKcLhKWWKaLcdP();
-                    if (WWKQWOKNYe_3b64d44 != 0)
+                    if (InputRowCount != 0)
                     {
                         ageKcLhKWWKTOKaLddKB();
                         ageKcLhKWWKTOKaLddKC();
                         ageKcLhKWWKOea();
                         // The city is the words of the rows before the state row, one space
                         // between them, in the first 32 bytes of the key; the state follows it.
-                        if (WWKdeLePKWZN_3b667c4 > 1)
+                        if (StateRow > 1)
                         {
-                            MoveSpaces(OPMfRKLNeTgP_3b27de0, 19346776, 75);
+                            MoveSpaces(WorkingStorage, 19346776, 75);
                             int position = 19346776;
-                            for (int row = 1; row < WWKdeLePKWZN_3b667c4 && position < 19346808; row++)
+                            for (int row = 1; row < StateRow && position < 19346808; row++)
                             {
                                 offset = (19316905 + (row * 807));
-                                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, offset, 32), 32, 0, ref length);
+                                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, offset, 32), 32, 0, ref length);
                                 length = System.Math.Min(length, 19346808 - position);
-                                MoveBytes(OPMfRKLNeTgP_3b27de0, position, OPMfRKLNeTgP_3b27de0, offset, (uint)length);
+                                MoveBytes(WorkingStorage, position, WorkingStorage, offset, (uint)length);
                                 position = position + length + 1;
                             }
-                            offset = (WWKdeLePKWZN_3b667c4 * 807);
-                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346840, OPMfRKLNeTgP_3b27de0, (19317300 + offset), 2);
-                            MoveBytes(OPMfRKLNeTgP_3b27de0, 19346856, OPMfRKLNeTgP_3b27de0, 19346776, 75);
-                            if (ageKRPeKNd(new COBOLData(OPMfRKLNeTgP_3b27de0, 19346840, 2)))
+                            offset = (StateRow * 807);
+                            MoveBytes(WorkingStorage, 19346840, WorkingStorage, (19317300 + offset), 2);
+                            MoveBytes(WorkingStorage, 19346856, WorkingStorage, 19346776, 75);
+                            if (ageKRPeKNd(new COBOLData(WorkingStorage, 19346840, 2)))
                             {
                                 // The first entry of the state whose 24-byte name is the city's
                                 // starts the list, as in GetNextZipInCity.
-                                for (OMKNd_3b548f0 = 1; OMKNd_3b548f0 <= OMKNdKNYe_3b54bf0; OMKNd_3b548f0++)
+                                for (StateTableIndex = 1; StateTableIndex <= StateTableCount; StateTableIndex++)
                                 {
-                                    offset = (OMKNd_3b548f0 * 173);
-                                    if (i(OPMfRKLNeTgP_3b27de0, (492359 + offset), OPMfRKLNeTgP_3b27de0, 19346776, 24, (492383 + offset), 19346800) == 0)
+                                    offset = (StateTableIndex * 173);
+                                    if (i(WorkingStorage, (492359 + offset), WorkingStorage, 19346776, 24, (492383 + offset), 19346800) == 0)
                                     {
-                                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
-                                        OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = OMKNd_3b548f0;
-                                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (492347 + offset), 173);
+                                        MoveByte(WorkingStorage, 19536483, 89);
+                                        ZipInCityPosition = StateTableIndex;
+                                        MoveBytes(WorkingStorage, 19346936, WorkingStorage, (492347 + offset), 173);
                                         ageKMfTWOKWW();
                                         ageKZfeafeKdPefa();
                                         break;
@@ -239,7 +239,7 @@ namespace NetZipCode
                     }
                 }
                 Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
-                if ((cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19536512, 3, 2314885392840523776, 3) == 0))
+                if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     ageKgLWKC();
                     Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
@@ -283,40 +283,40 @@ namespace NetZipCode
                 ageKNWPLcKNZMZWKZfeafeKacZad();
                 // The zip resume position is cleared because stepping by city invalidates it. The
                 // city position is kept.
-                OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
+                ZipInCityPosition = 0;
                 ageKTYafeKdPefa();
-                if (OPMfRKLNeTgP_3b27de0[19315408] == 78 && !ageKTYTe())
+                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
                 {
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 }
-                else if (OMKNkKNTejKTYKkTaKXLeNS_3b55d98 != 0)
+                else if (CityInZipPosition != 0)
                 {
                     bool found = false;
-                    for (OMKNk_3b55a98 = (OMKNkKNTejKTYKkTaKXLeNS_3b55d98 + 1); OMKNk_3b55a98 <= OMKNkKNYe_3b55e58; OMKNk_3b55a98++)
+                    for (CodeTableIndex = (CityInZipPosition + 1); CodeTableIndex <= CodeTableCount; CodeTableIndex++)
                     {
-                        offset = (OMKNk_3b55a98 * 173);
-                        if (CompareRange(OPMfRKLNeTgP_3b27de0, (1357347 + offset), OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + offset), 19346846) != 0)
+                        offset = (CodeTableIndex * 173);
+                        if (CompareRange(WorkingStorage, (1357347 + offset), WorkingStorage, 19346842, (1357351 + offset), 19346846) != 0)
                         {
                             break;
                         }
-                        if (OPMfRKLNeTgP_3b27de0[(1357401 + offset)] == 89)
+                        if (WorkingStorage[(1357401 + offset)] == 89)
                         {
                             // Each name is compared as 28 bytes. The candidate goes at offset 0
                             // and the current name at offset 32 of the 64-byte work buffer.
-                            MoveBytes(names, 0, OPMfRKLNeTgP_3b27de0, (1357475 + offset), 28);
-                            MoveBytes(names, 32, OPMfRKLNeTgP_3b27de0, 19347064, 28);
+                            MoveBytes(names, 0, WorkingStorage, (1357475 + offset), 28);
+                            MoveBytes(names, 32, WorkingStorage, 19347064, 28);
                             // If the name field is all spaces, the alternate name at another
                             // offset is used instead. This way blank fields never compare as equal
                             // to each other.
                             if ((cbcxi.CBCAcobimm(names, 0, 28, " ", 1, 0) == 0))
                             {
-                                MoveBytes(names, 0, OPMfRKLNeTgP_3b27de0, (1357359 + offset), 28);
+                                MoveBytes(names, 0, WorkingStorage, (1357359 + offset), 28);
                             }
                             if ((cbcxi.CBCAcobimm(names, 32, 28, " ", 1, 0) == 0))
                             {
-                                MoveBytes(names, 32, OPMfRKLNeTgP_3b27de0, 19346948, 28);
+                                MoveBytes(names, 32, WorkingStorage, 19346948, 28);
                             }
                             // Only the first 24 bytes decide whether the names differ. Rows that
                             // differ only in bytes 25 to 28 are treated as the same place and are
@@ -330,10 +330,10 @@ namespace NetZipCode
                     }
                     if (found)
                     {
-                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
-                        OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = OMKNk_3b55a98;
-                        offset = (OMKNk_3b55a98 * 173);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (1357347 + offset), 173);
+                        MoveByte(WorkingStorage, 19536483, 89);
+                        CityInZipPosition = CodeTableIndex;
+                        offset = (CodeTableIndex * 173);
+                        MoveBytes(WorkingStorage, 19346936, WorkingStorage, (1357347 + offset), 173);
                         ageKMfTWOKWW();
                         ageKZfeafeKdPefa();
                     }
@@ -344,14 +344,14 @@ namespace NetZipCode
                         ageKZfeafeKdPefa();
                     }
                 }
-                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                 Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
-                if ((cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19536512, 3, 2314885392840523776, 3) == 0))
+                if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     ageKgLWKC();
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 }
             }
@@ -390,21 +390,21 @@ namespace NetZipCode
                 ClearResults();
                 ageKNWPLcKNZMZWKZfeafeKacZad();
                 // The city resume position is cleared here because stepping by zip makes it stale.
-                OMKNkKNTejKTYKkTaKXLeNS_3b55d98 = 0;
+                CityInZipPosition = 0;
                 ageKTYafeKdPefa();
-                if (OPMfRKLNeTgP_3b27de0[19315408] == 78 && !ageKTYTe())
+                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
                 {
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 }
-                else if (OMKNdKkTaKTYKNTejKXLeNS_3b54b30 != 0)
+                else if (ZipInCityPosition != 0)
                 {
-                    for (OMKNd_3b548f0 = (OMKNdKkTaKTYKNTejKXLeNS_3b54b30 + 1); OMKNd_3b548f0 <= OMKNdKNYe_3b54bf0; OMKNd_3b548f0++)
+                    for (StateTableIndex = (ZipInCityPosition + 1); StateTableIndex <= StateTableCount; StateTableIndex++)
                     {
-                        offset = (OMKNd_3b548f0 * 173);
-                        if (i(OPMfRKLNeTgP_3b27de0, (492359 + offset), OPMfRKLNeTgP_3b27de0, 19346948, 24, (492383 + offset), 19346972) == 0
-                            && CompareRange(OPMfRKLNeTgP_3b27de0, (492347 + offset), OPMfRKLNeTgP_3b27de0, 19346936, (492351 + offset), 19346940) != 0)
+                        offset = (StateTableIndex * 173);
+                        if (i(WorkingStorage, (492359 + offset), WorkingStorage, 19346948, 24, (492383 + offset), 19346972) == 0
+                            && CompareRange(WorkingStorage, (492347 + offset), WorkingStorage, 19346936, (492351 + offset), 19346940) != 0)
                         {
                             break;
                         }
@@ -412,30 +412,30 @@ namespace NetZipCode
                     // If the loop ran past the end, the index is clamped back to the last entry
                     // and the resume position is reset to 0. Further calls then stop until a new
                     // first lookup.
-                    if ((OMKNd_3b548f0 > OMKNdKNYe_3b54bf0))
+                    if ((StateTableIndex > StateTableCount))
                     {
-                        OMKNd_3b548f0 = OMKNdKNYe_3b54bf0;
-                        OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = 0;
+                        StateTableIndex = StateTableCount;
+                        ZipInCityPosition = 0;
                         ageKZfeafeKdPefa();
                     }
                     else
                     {
-                        MoveByte(OPMfRKLNeTgP_3b27de0, 19536483, 89);
-                        OMKNdKkTaKTYKNTejKXLeNS_3b54b30 = OMKNd_3b548f0;
-                        offset = (OMKNd_3b548f0 * 173);
-                        MoveBytes(OPMfRKLNeTgP_3b27de0, 19346936, OPMfRKLNeTgP_3b27de0, (492347 + offset), 173);
+                        MoveByte(WorkingStorage, 19536483, 89);
+                        ZipInCityPosition = StateTableIndex;
+                        offset = (StateTableIndex * 173);
+                        MoveBytes(WorkingStorage, 19346936, WorkingStorage, (492347 + offset), 173);
                         ageKMfTWOKWW();
                         ageKZfeafeKdPefa();
                     }
                 }
-                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                 Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
-                if ((cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, 19536512, 3, 2314885392840523776, 3) == 0))
+                if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     ageKgLWKC();
-                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, 3), 3, 0, ref length);
-                    Unicode.JMP8CUNI(lineInfo, new COBOLData(OPMfRKLNeTgP_3b27de0, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
+                    StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
+                    Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 }
             }
@@ -469,22 +469,22 @@ namespace NetZipCode
                     __aILI[65] = lineInfo;
                 }
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
-                int offset = (LOKXc_3b74398 * 445);
-                if (s(OPMfRKLNeTgP_3b27de0, (19390329 + offset), OPMfRKLNeTgP_3b27de0, 19536459, (19390331 + offset), 19536461) != 0
-                    && cbcxi.CBCAcobimm2(OPMfRKLNeTgP_3b27de0, (19390329 + offset), 3, 2314885392840523776, 3) != 0)
+                int offset = (MatchRow * 445);
+                if (s(WorkingStorage, (19390329 + offset), WorkingStorage, 19536459, (19390331 + offset), 19536461) != 0
+                    && cbcxi.CBCAcobimm2(WorkingStorage, (19390329 + offset), 3, 2314885392840523776, 3) != 0)
                 {
-                    if (ageKRPeKNd(new COBOLData(OPMfRKLNeTgP_3b27de0, (19390327 + offset), 2)))
+                    if (ageKRPeKNd(new COBOLData(WorkingStorage, (19390327 + offset), 2)))
                     {
                         // This is a full scan from entry 1, and the first match wins. If keys are
                         // duplicated, only the earliest entry is used.
-                        for (OMKNd_3b548f0 = 1; OMKNd_3b548f0 <= OMKNdKNYe_3b54bf0; OMKNd_3b548f0++)
+                        for (StateTableIndex = 1; StateTableIndex <= StateTableCount; StateTableIndex++)
                         {
-                            int entryOffset = (OMKNd_3b548f0 * 173);
-                            if (s(OPMfRKLNeTgP_3b27de0, (19390329 + offset), OPMfRKLNeTgP_3b27de0, (492447 + entryOffset), (19390331 + offset), (492449 + entryOffset)) == 0)
+                            int entryOffset = (StateTableIndex * 173);
+                            if (s(WorkingStorage, (19390329 + offset), WorkingStorage, (492447 + entryOffset), (19390331 + offset), (492449 + entryOffset)) == 0)
                             {
-                                MoveBytes(OPMfRKLNeTgP_3b27de0, 19536459, OPMfRKLNeTgP_3b27de0, (492447 + entryOffset), 3);
-                                MoveBytes(OPMfRKLNeTgP_3b27de0, 19536395, OPMfRKLNeTgP_3b27de0, (492450 + entryOffset), 25);
-                                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19536420, 39);
+                                MoveBytes(WorkingStorage, 19536459, WorkingStorage, (492447 + entryOffset), 3);
+                                MoveBytes(WorkingStorage, 19536395, WorkingStorage, (492450 + entryOffset), 25);
+                                MoveSpaces(WorkingStorage, 19536420, 39);
                                 break;
                             }
                         }
@@ -523,22 +523,22 @@ namespace NetZipCode
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 byte[] work = new byte[8];
                 // Byte 48 is '0', so any position that is not overwritten reads as the digit zero.
-                q(OPMfRKLNeTgP_3b27de0, 19316888, 48, 12);
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316888, OPMfRKLNeTgP_3b27de0, 19536139, 5);
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19316893, OPMfRKLNeTgP_3b27de0, 19536203, 4);
+                q(WorkingStorage, 19316888, 48, 12);
+                MoveBytes(WorkingStorage, 19316888, WorkingStorage, 19536139, 5);
+                MoveBytes(WorkingStorage, 19316893, WorkingStorage, 19536203, 4);
                 ageKRPeKOaN();
                 for (int digit = 1; digit <= 11; digit++)
                 {
-                    t(OPMfRKLNeTgP_3b27de0, 19316899, OPMfRKLNeTgP_3b27de0, (19316887 + digit), 19316899, 1, (19316887 + digit), 1, OPMfRKLNeTgP_3b27de0, 19316899, 1, 19316899, 1, 1, (19316887 + digit), 1, 1, 19316899, 1, 1);
+                    t(WorkingStorage, 19316899, WorkingStorage, (19316887 + digit), 19316899, 1, (19316887 + digit), 1, WorkingStorage, 19316899, 1, 19316899, 1, 1, (19316887 + digit), 1, 1, 19316899, 1, 1);
                 }
                 // The accumulated value is reduced into the work area, and one digit of it is
                 // written back as the twelfth character.
-                u(12608, 2, 2, 0, OPMfRKLNeTgP_3b27de0, 19316899, 1, 1, 1, work, 2, 2, 2, 5);
-                v(OPMfRKLNeTgP_3b27de0, 19316899, work, 3, 1, 19316899, 19316899, 0);
-                MoveBytes(OPMfRKLNeTgP_3b27de0, 19535882, OPMfRKLNeTgP_3b27de0, 19316888, 12);
+                u(12608, 2, 2, 0, WorkingStorage, 19316899, 1, 1, 1, work, 2, 2, 2, 5);
+                v(WorkingStorage, 19316899, work, 3, 1, 19316899, 19316899, 0);
+                MoveBytes(WorkingStorage, 19535882, WorkingStorage, 19316888, 12);
                 // Clears the 52 bytes after the copied identifier so that no older content follows
                 // it.
-                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19535894, 52);
+                MoveSpaces(WorkingStorage, 19535894, 52);
             }
             finally
             {

@@ -19,7 +19,7 @@ namespace NetZipCode
             {
                 info = GetLineInfo(46);
                 saved = Management.JMP1PLAN(info, 0);
-                MoveSpaces(OPMfRKLNeTgP_3b27de0, 19534664, 1851u);
+                MoveSpaces(WorkingStorage, 19534664, 1851u);
             }
             finally
             {
@@ -31,7 +31,7 @@ namespace NetZipCode
         // The name of the entry at the offset: its second name (+128) when that is not blank, else +12.
         private int EntryName(int entryOffset)
         {
-            return Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm(OPMfRKLNeTgP_3b27de0, entryOffset + 128, 28, " ", 1, 0) == 0
+            return Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm(WorkingStorage, entryOffset + 128, 28, " ", 1, 0) == 0
                 ? entryOffset + 12 : entryOffset + 128;
         }
 
@@ -49,7 +49,7 @@ namespace NetZipCode
             {
                 info = GetLineInfo(31);
                 saved = Management.JMP1PLAN(info, 0);
-                byte[] storage = OPMfRKLNeTgP_3b27de0;
+                byte[] storage = WorkingStorage;
                 int name = EntryName(19346936);
                 MoveSpaces(storage, 19535946, 535u);
                 MoveBytes(storage, 19535946, storage, 19346947, 1u);
@@ -74,7 +74,7 @@ namespace NetZipCode
                 }
                 if (ageKRPeKNk(new COBOLData(storage, 19346936, 3)))
                 {
-                    for (int index = 1; index <= OMKNkKNYe_3b55e58; index++)
+                    for (int index = 1; index <= CodeTableCount; index++)
                     {
                         int offset = index * 173;
                         if (CompareRange(storage, 1357347 + offset, storage, 19346936, 1357351 + offset, 19346940) == 0
@@ -99,8 +99,8 @@ namespace NetZipCode
         {
             int stored = 0, convertedLength;
             byte[] converted = new byte[length * 2];
-            StoredCharLength.JMP8STCL(info, new COBOLData(OPMfRKLNeTgP_3b27de0, offset, length), length, 0u, ref stored);
-            Unicode.JMP8CUNI(info, new COBOLData(OPMfRKLNeTgP_3b27de0, offset, stored), stored, 192u,
+            StoredCharLength.JMP8STCL(info, new COBOLData(WorkingStorage, offset, length), length, 0u, ref stored);
+            Unicode.JMP8CUNI(info, new COBOLData(WorkingStorage, offset, stored), stored, 192u,
                 new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, converted.Length), converted.Length, out convertedLength);
             return g(convertedLength, converted, 0);
         }
@@ -129,7 +129,7 @@ namespace NetZipCode
                 Preferred_State_3b4abd0 = OutputText(info, 19536331, 64);
                 County_3b4ac9c = OutputText(info, 19536395, 64);
                 County_FIPS_3b4ad68 = OutputText(info, 19536459, 3);
-                CSZ_Match_3b4b554 = OPMfRKLNeTgP_3b27de0[19536483] == 89;
+                CSZ_Match_3b4b554 = WorkingStorage[19536483] == 89;
             }
             finally
             {
@@ -147,7 +147,7 @@ namespace NetZipCode
             {
                 info = GetLineInfo(135);
                 saved = Management.JMP1PLAN(info, 0);
-                Encoding.ASCII.GetBytes(OPMfRKLNeTgP_3b27de0[19536483] == 89 ? "000" : "100").CopyTo(OPMfRKLNeTgP_3b27de0, 19536512);
+                Encoding.ASCII.GetBytes(WorkingStorage[19536483] == 89 ? "000" : "100").CopyTo(WorkingStorage, 19536512);
             }
             finally
             {
@@ -258,11 +258,11 @@ namespace NetZipCode
                 int number = 0;
                 for (int k = 0; k < 64; k++)
                 {
-                    byte value = OPMfRKLNeTgP_3b27de0[19534986 + k];
+                    byte value = WorkingStorage[19534986 + k];
                     if (value >= 0x30 && value <= 0x39)
                         number = (number * 10 + (value - 0x30)) % 100;
                 }
-                StoreNumber(OPMfRKLNeTgP_3b27de0, 19316897, 2, number);
+                StoreNumber(WorkingStorage, 19316897, 2, number);
             }
             finally
             {

@@ -148,12 +148,12 @@ namespace NetZipCode
                 ag(message, 16, 759779920, 20, 23153851624936016L, 22);
                 MoveByte(message, 23, 9);
                 ab(message, 24, 8250);
-                MoveBytes(message, 26, OPMfRKLNeTgP_3b27de0, 19389936, 32u);
+                MoveBytes(message, 26, WorkingStorage, 19389936, 32u);
                 MoveByte(message, 58, 10);
                 ag(message, 59, 759517776, 63, 23161505256395344L, 65);
                 MoveByte(message, 66, 9);
                 ab(message, 67, 8250);
-                MoveBytes(message, 69, OPMfRKLNeTgP_3b27de0, 19389998, 2u);
+                MoveBytes(message, 69, WorkingStorage, 19389998, 2u);
                 MoveByte(message, 71, 10);
                 ag(message, 72, 760370259, 76, 21745377230345299L, 78);
                 MoveByte(message, 79, 9);
@@ -164,26 +164,26 @@ namespace NetZipCode
                 ag(message, 115, 760370259, 119, 24847121007137875L, 121);
                 MoveByte(message, 122, 9);
                 ab(message, 123, 8250);
-                MoveBytes(message, 125, OPMfRKLNeTgP_3b27de0, 19390032, 4u);
+                MoveBytes(message, 125, WorkingStorage, 19390032, 4u);
                 MoveByte(message, 129, 10);
                 ag(message, 130, 760501072, 134, 23161505257378640L, 136);
                 MoveByte(message, 137, 9);
                 ab(message, 138, 8250);
-                MoveBytes(message, 140, OPMfRKLNeTgP_3b27de0, 19390036, 2u);
+                MoveBytes(message, 140, WorkingStorage, 19390036, 2u);
                 MoveByte(message, 142, 10);
                 ag(message, 143, 759383379, 147, 20076275628721491L, 149);
                 MoveByte(message, 150, 9);
                 ab(message, 151, 8250);
-                MoveBytes(message, 153, OPMfRKLNeTgP_3b27de0, 19390038, 4u);
+                MoveBytes(message, 153, WorkingStorage, 19390038, 4u);
                 MoveByte(message, 157, 10);
                 ag(message, 158, 759383379, 162, 23153851624539475L, 164);
                 MoveByte(message, 165, 9);
                 ab(message, 166, 8250);
-                MoveBytes(message, 168, OPMfRKLNeTgP_3b27de0, 19390042, 32u);
+                MoveBytes(message, 168, WorkingStorage, 19390042, 32u);
                 MoveByte(message, 200, 10);
                 MoveBytes(message, 201, __LiteralArea, 16, 22u);
 
-                ZMUKXdRMZiKMfeeZYd_3b48238 = MessageBoxButtons.OKCancel;
+                Obj_MsgBox_Buttons = MessageBoxButtons.OKCancel;
                 DialogResult cancelResult = DialogResult.Cancel;
 
                 int messageLength = 0;
@@ -206,11 +206,11 @@ namespace NetZipCode
                     new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 16), 16, out titleLength);
                 string title = g(titleLength, converted, 0);
 
-                DialogResult result = MessageBox.Show(text, title, ZMUKXdRMZiKMfeeZYd_3b48238);
+                DialogResult result = MessageBox.Show(text, title, Obj_MsgBox_Buttons);
                 // Only Cancel changes state. It writes a fixed value at offset 8 of the shared
                 // data area, and OK leaves that area unchanged.
                 if (result == cancelResult)
-                    MoveByte(OPMfRKLNeTgP_3b27de0, 8, 78);
+                    MoveByte(WorkingStorage, 8, 78);
             }
             finally
             {
@@ -238,33 +238,33 @@ namespace NetZipCode
 
                 // The counter is reset to 1 before each source's test, so every attempt starts
                 // from the same state no matter what an earlier test left behind.
-                iQWO_3b5b36c = 1;
+                WordIndex = 1;
                 if (SkipKeywordTokens(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKaZ(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
-                iQWO_3b5b36c = 1;
+                WordIndex = 1;
                 // This source, and the third, fifth and sixth, are tried only when the count is
                 // above zero. The first and fourth are always tried.
-                if (LOKQWOKNYe_3b68320 > 0
+                if (AddressRowCount > 0
                     && TryAdvanceWordIndex(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKcc(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
-                iQWO_3b5b36c = 1;
-                if (LOKQWOKNYe_3b68320 > 0
+                WordIndex = 1;
+                if (AddressRowCount > 0
                     && ageKLOKacZNKSNKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKSN(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
-                iQWO_3b5b36c = 1;
+                WordIndex = 1;
                 if (ageKLOKacZNKXWKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKXW(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
-                iQWO_3b5b36c = 1;
-                if (LOKQWOKNYe_3b68320 > 0
+                WordIndex = 1;
+                if (AddressRowCount > 0
                     && ageKLOKacZNKROKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKRO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
-                iQWO_3b5b36c = 1;
-                if (LOKQWOKNYe_3b68320 > 0
+                WordIndex = 1;
+                if (AddressRowCount > 0
                     && ageKLOKacZNKdeKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
                     return ageKLOKacZNKde(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 

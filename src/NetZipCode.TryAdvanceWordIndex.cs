@@ -6,8 +6,8 @@ namespace NetZipCode
   {
     private bool MatchesWordAt(int position, string text, int length)
     {
-      int er = ((iQWO_3b5b36c + position) * 1093);
-      return (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm(OPMfRKLNeTgP_3b27de0, (19349307 + er), 32, text, length, @" ", 1, 0x0) == 0);
+      int er = ((WordIndex + position) * 1093);
+      return (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm(WorkingStorage, (19349307 + er), 32, text, length, @" ", 1, 0x0) == 0);
     }
 
     [return: global::Fujitsu.COBOL.COBOLData( @"{;8d;;;;17}")]
@@ -33,7 +33,7 @@ namespace NetZipCode
             MatchesWordAt(0, @"剒T", 3) || MatchesWordAt(0, @"佒呕", 4) || MatchesWordAt(0, @"佒呕E", 5) ||
             MatchesWordAt(0, @"げ呕", 4) || MatchesWordAt(0, @"げ呕E", 5))
         {
-          iQWO_3b5b36c += 1;
+          WordIndex += 1;
           return true;
         }
 
@@ -43,7 +43,7 @@ namespace NetZipCode
               MatchesWordAt(1, @"佒呕", 4) || MatchesWordAt(1, @"佒呕E", 5) || MatchesWordAt(1, @"げ呕", 4) ||
               MatchesWordAt(1, @"げ呕E", 5) || MatchesWordAt(1, @"D", 1))
           {
-            iQWO_3b5b36c += 2;
+            WordIndex += 2;
             return true;
           }
         }
@@ -52,7 +52,7 @@ namespace NetZipCode
         {
           if (MatchesWordAt(1, @"啒䅒L", 5))
           {
-            iQWO_3b5b36c += 2;
+            WordIndex += 2;
             return true;
           }
         }
@@ -68,11 +68,11 @@ namespace NetZipCode
           if (MatchesWordAt(3, @"呒", 2) || MatchesWordAt(3, @"呒E", 3) || MatchesWordAt(3, @"佒呕", 4) ||
               MatchesWordAt(3, @"佒呕E", 5) || MatchesWordAt(3, @"げ呕", 4) || MatchesWordAt(3, @"げ呕E", 5))
           {
-            iQWO_3b5b36c += 4;
+            WordIndex += 4;
           }
           else
           {
-            iQWO_3b5b36c += 3;
+            WordIndex += 3;
           }
           return true;
         }
@@ -90,11 +90,11 @@ namespace NetZipCode
             MatchesWordAt(1, @"䕄噌奒", 6) || MatchesWordAt(1, @"", 6) || MatchesWordAt(1, @"", 7) ||
             MatchesWordAt(1, @"䕄䥌剖Y", 7) || MatchesWordAt(1, @"", 8))
         {
-          iQWO_3b5b36c += 2;
+          WordIndex += 2;
         }
         else
         {
-          iQWO_3b5b36c += 1;
+          WordIndex += 1;
         }
         return true;
       }

@@ -50,98 +50,98 @@ namespace NetZipCode {
                 ageKt0003 = Management.JMP1PLAN(ageKt0004,0);
                 // Zero here means no saved entry. The fallback at the end of the method tests for
                 // a value above zero, so it must be cleared before the search.
-                this.OMKNkKQTcdeKkTaKXLeNS_3b55c18 = 0;
+                this.LocatedCodeEntry = 0;
                 // The 75-byte result area is blanked first, so fields that no row fills stay
                 // spaces. The single-byte flag after it starts as 'N' (78) and is set to 'Y' (89)
                 // only by the cross-region path below.
-                this.MoveSpaces(this.OPMfRKLNeTgP_3b27de0, 19346776, 75u);
-                this.MoveByte(this.OPMfRKLNeTgP_3b27de0, 19390600, 78);
+                this.MoveSpaces(this.WorkingStorage, 19346776, 75u);
+                this.MoveByte(this.WorkingStorage, 19390600, 78);
                 int rowOffset;
                 int entryOffset;
                 // Index 0 means no row is selected. Rows are 807 bytes each, so row 3 starts 2421
                 // bytes past the table base.
-                if ((this.WWKdeLePKWZN_3b667c4 != 0)) {
-                    rowOffset = (this.WWKdeLePKWZN_3b667c4 * 807);
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19317267 + rowOffset)] == 89)) {
-                        this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346808, this.OPMfRKLNeTgP_3b27de0, (19316905 + rowOffset), 32u);
-                        this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346840, this.OPMfRKLNeTgP_3b27de0, (19317300 + rowOffset), 2u);
+                if ((this.StateRow != 0)) {
+                    rowOffset = (this.StateRow * 807);
+                    if ((this.WorkingStorage[(19317267 + rowOffset)] == 89)) {
+                        this.MoveBytes(this.WorkingStorage, 19346808, this.WorkingStorage, (19316905 + rowOffset), 32u);
+                        this.MoveBytes(this.WorkingStorage, 19346840, this.WorkingStorage, (19317300 + rowOffset), 2u);
                     }
                 }
-                if ((this.WWKkTaKWZN_3b6688c != 0)) {
-                    rowOffset = (this.WWKkTaKWZN_3b6688c * 807);
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19317302 + rowOffset)] == 89)) {
-                        this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346842, this.OPMfRKLNeTgP_3b27de0, (19316905 + rowOffset), 5u);
+                if ((this.ZipCodeRow != 0)) {
+                    rowOffset = (this.ZipCodeRow * 807);
+                    if ((this.WorkingStorage[(19317302 + rowOffset)] == 89)) {
+                        this.MoveBytes(this.WorkingStorage, 19346842, this.WorkingStorage, (19316905 + rowOffset), 5u);
                     }
                 }
                 // The same index guards two separate flag tests, because each flag byte controls a
                 // different field copy.
-                if ((this.WWKkTaKWZN_3b6688c != 0)) {
-                    rowOffset = (this.WWKkTaKWZN_3b6688c * 807);
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19318110 + rowOffset)] == 89)) {
-                        this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346847, this.OPMfRKLNeTgP_3b27de0, (19317712 + rowOffset), 4u);
+                if ((this.ZipCodeRow != 0)) {
+                    rowOffset = (this.ZipCodeRow * 807);
+                    if ((this.WorkingStorage[(19318110 + rowOffset)] == 89)) {
+                        this.MoveBytes(this.WorkingStorage, 19346847, this.WorkingStorage, (19317712 + rowOffset), 4u);
                     }
                 }
                 // A snapshot of the freshly built 75-byte result is kept at 19346856 before the
                 // table search can overwrite the live copy.
-                this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346856, this.OPMfRKLNeTgP_3b27de0, 19346776, 75u);
+                this.MoveBytes(this.WorkingStorage, 19346856, this.WorkingStorage, 19346776, 75u);
                 bool found = false;
                 // The first 3 bytes of the code must pass ageKRPeKNk before the full 5-byte code
                 // is positioned on with ageKNkKdPLcNSKOM. If either check fails, nothing is found.
-                COBOLData item = new COBOLData(this.OPMfRKLNeTgP_3b27de0, 19346842, 3);
+                COBOLData item = new COBOLData(this.WorkingStorage, 19346842, 3);
                 if (this.ageKRPeKNk(item)) {
-                    item = new COBOLData(this.OPMfRKLNeTgP_3b27de0, 19346842, 5);
+                    item = new COBOLData(this.WorkingStorage, 19346842, 5);
                     if (this.ageKNkKdPLcNSKOM(item)) {
                         // The start position is saved first. If no entry in the run passes the
                         // second comparison, that first entry is the one reloaded below.
-                        this.OMKNkKdLgP_3b55b58 = this.OMKNk_3b55a98;
+                        this.CodeTableSavedIndex = this.CodeTableIndex;
                         // Entries are 173 bytes each and are scanned forward from the positioned
                         // index. The scan stops at the table's upper bound, or as soon as an
                         // entry's first 5 bytes no longer equal the entered code. This relies on
                         // entries with the same code being stored next to each other.
-                        while ((this.OMKNk_3b55a98 <= this.OMKNkKNYe_3b55e58)) {
-                            entryOffset = (this.OMKNk_3b55a98 * 173);
-                            if ((this.CompareRange(this.OPMfRKLNeTgP_3b27de0, (1357347 + entryOffset), this.OPMfRKLNeTgP_3b27de0, 19346842, (1357351 + entryOffset), 19346846) != 0)) {
+                        while ((this.CodeTableIndex <= this.CodeTableCount)) {
+                            entryOffset = (this.CodeTableIndex * 173);
+                            if ((this.CompareRange(this.WorkingStorage, (1357347 + entryOffset), this.WorkingStorage, 19346842, (1357351 + entryOffset), 19346846) != 0)) {
                                 break;
                             }
                             // Within the run of equal codes, the first entry whose two 5-byte
                             // ranges compare equal is taken as the match. Its fields overwrite the
                             // result area.
-                            if ((this.CompareRangeAlt(this.OPMfRKLNeTgP_3b27de0, (1357352 + entryOffset), this.OPMfRKLNeTgP_3b27de0, (1357402 + entryOffset), (1357356 + entryOffset), (1357406 + entryOffset)) == 0)) {
-                                this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346776, this.OPMfRKLNeTgP_3b27de0, (1357359 + entryOffset), 28u);
+                            if ((this.CompareRangeAlt(this.WorkingStorage, (1357352 + entryOffset), this.WorkingStorage, (1357402 + entryOffset), (1357356 + entryOffset), (1357406 + entryOffset)) == 0)) {
+                                this.MoveBytes(this.WorkingStorage, 19346776, this.WorkingStorage, (1357359 + entryOffset), 28u);
                                 // 538976288 is 0x20202020, four ASCII spaces. It blanks the 4
                                 // bytes between the copied 28-byte name and the 2-byte field that
                                 // follows.
-                                this.MoveInt32(this.OPMfRKLNeTgP_3b27de0, 19346804, 538976288);
-                                this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346808, this.OPMfRKLNeTgP_3b27de0, (1357445 + entryOffset), 2u);
-                                this.MoveSpaces(this.OPMfRKLNeTgP_3b27de0, 19346810, 30u);
-                                this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346840, this.OPMfRKLNeTgP_3b27de0, (1357445 + entryOffset), 2u);
-                                this.OMKNkKdLgP_3b55b58 = this.OMKNk_3b55a98;
+                                this.MoveInt32(this.WorkingStorage, 19346804, 538976288);
+                                this.MoveBytes(this.WorkingStorage, 19346808, this.WorkingStorage, (1357445 + entryOffset), 2u);
+                                this.MoveSpaces(this.WorkingStorage, 19346810, 30u);
+                                this.MoveBytes(this.WorkingStorage, 19346840, this.WorkingStorage, (1357445 + entryOffset), 2u);
+                                this.CodeTableSavedIndex = this.CodeTableIndex;
                                 break;
                             }
-                            this.OMKNk_3b55a98++;
+                            this.CodeTableIndex++;
                         }
                         // The index is reset to either the matched entry or the start of the run.
                         // This keeps the 173-byte copy below, and any later caller, on the same
                         // entry.
-                        this.OMKNk_3b55a98 = this.OMKNkKdLgP_3b55b58;
+                        this.CodeTableIndex = this.CodeTableSavedIndex;
                         // Remembered as a positive index, so the method can still return true from
                         // the fallback path when the other-region check fails.
-                        this.OMKNkKQTcdeKkTaKXLeNS_3b55c18 = this.OMKNkKdLgP_3b55b58;
-                        entryOffset = (this.OMKNk_3b55a98 * 173);
-                        this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346936, this.OPMfRKLNeTgP_3b27de0, (1357347 + entryOffset), 173u);
+                        this.LocatedCodeEntry = this.CodeTableSavedIndex;
+                        entryOffset = (this.CodeTableIndex * 173);
+                        this.MoveBytes(this.WorkingStorage, 19346936, this.WorkingStorage, (1357347 + entryOffset), 173u);
                         // The result counts as found outright only when the second table is empty
                         // and the byte at 19389760 is a space. Otherwise the entry's code and its
                         // 2-byte field are checked against the other region, and the 'Y' flag
                         // marks a match there.
-                        if (((this.LOKQWOKNYe_3b68320 == 0) 
-                                    && (this.OPMfRKLNeTgP_3b27de0[19389760] == 32))) {
+                        if (((this.AddressRowCount == 0) 
+                                    && (this.WorkingStorage[19389760] == 32))) {
                             found = true;
                         }
                         else {
-                            COBOLData code = new COBOLData(this.OPMfRKLNeTgP_3b27de0, (1357347 + entryOffset), 5);
-                            item = new COBOLData(this.OPMfRKLNeTgP_3b27de0, (1357445 + entryOffset), 2);
+                            COBOLData code = new COBOLData(this.WorkingStorage, (1357347 + entryOffset), 5);
+                            item = new COBOLData(this.WorkingStorage, (1357445 + entryOffset), 2);
                             if (this.FindZipCode(code, item)) {
-                                this.MoveByte(this.OPMfRKLNeTgP_3b27de0, 19390600, 89);
+                                this.MoveByte(this.WorkingStorage, 19390600, 89);
                                 found = true;
                             }
                         }
@@ -153,10 +153,10 @@ namespace NetZipCode {
                 // Reaching this point with a saved index means an entry was located but not
                 // accepted above. That entry is still copied out and true is returned, so false
                 // only ever means the code did not position at all.
-                if ((this.OMKNkKQTcdeKkTaKXLeNS_3b55c18 > 0)) {
-                    this.OMKNk_3b55a98 = this.OMKNkKQTcdeKkTaKXLeNS_3b55c18;
-                    entryOffset = (this.OMKNk_3b55a98 * 173);
-                    this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, 19346936, this.OPMfRKLNeTgP_3b27de0, (1357347 + entryOffset), 173u);
+                if ((this.LocatedCodeEntry > 0)) {
+                    this.CodeTableIndex = this.LocatedCodeEntry;
+                    entryOffset = (this.CodeTableIndex * 173);
+                    this.MoveBytes(this.WorkingStorage, 19346936, this.WorkingStorage, (1357347 + entryOffset), 173u);
                     return true;
                 }
                 return false;
@@ -188,23 +188,23 @@ namespace NetZipCode {
                     item = new COBOLData(WVKkTa.Block, WVKkTa.Offset, 5);
                     if (this.ageKNkKdPLcNSKOM(item)) {
                         // This continues from the shared current index and advances it in place.
-                        // After a call, OMKNk_3b55a98 points at the matching entry, or just past
+                        // After a call, CodeTableIndex points at the matching entry, or just past
                         // the scanned run.
-                        while ((this.OMKNk_3b55a98 <= this.OMKNkKNYe_3b55e58)) {
-                            int entryOffset = (this.OMKNk_3b55a98 * 173);
+                        while ((this.CodeTableIndex <= this.CodeTableCount)) {
+                            int entryOffset = (this.CodeTableIndex * 173);
                             // States are 445 bytes apart. The 5-byte code each entry is compared
-                            // against comes from the row picked by LOKXc_3b74398, not from the
+                            // against comes from the row picked by MatchRow, not from the
                             // WVKkTa argument.
-                            int stateOffset = (this.LOKXc_3b74398 * 445);
-                            if ((this.CompareRange(this.OPMfRKLNeTgP_3b27de0, (1357347 + entryOffset), this.OPMfRKLNeTgP_3b27de0, (19390195 + stateOffset), (1357351 + entryOffset), (19390199 + stateOffset)) != 0)) {
+                            int stateOffset = (this.MatchRow * 445);
+                            if ((this.CompareRange(this.WorkingStorage, (1357347 + entryOffset), this.WorkingStorage, (19390195 + stateOffset), (1357351 + entryOffset), (19390199 + stateOffset)) != 0)) {
                                 break;
                             }
                             // Only the first 5 bytes of the 6-byte WVKacQ take part in the
                             // comparison.
-                            if ((this.CompareRangeAlt(this.OPMfRKLNeTgP_3b27de0, (1357352 + entryOffset), WVKacQ.Block, WVKacQ.Offset, (1357356 + entryOffset), (WVKacQ.Offset + 4)) == 0)) {
+                            if ((this.CompareRangeAlt(this.WorkingStorage, (1357352 + entryOffset), WVKacQ.Block, WVKacQ.Offset, (1357356 + entryOffset), (WVKacQ.Offset + 4)) == 0)) {
                                 return true;
                             }
-                            this.OMKNk_3b55a98++;
+                            this.CodeTableIndex++;
                         }
                     }
                 }
@@ -233,58 +233,58 @@ namespace NetZipCode {
                 byte[] WVKgLcKQWO = new byte[32];
                 // Builds each row's list of distinct names, up to 8 per row. The count is reset
                 // per row, so names never carry over between rows.
-                for (WVKQWO = 1; (WVKQWO <= this.WWKQWOKNYe_3b64d44); WVKQWO++) {
-                    this.WWKgLcKNYe_3b6651c = 0;
+                for (WVKQWO = 1; (WVKQWO <= this.InputRowCount); WVKQWO++) {
+                    this.InputVariantCount = 0;
                     int rowOffset = (WVKQWO * 807);
-                    this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19316905 + rowOffset), 32u);
+                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19316905 + rowOffset), 32u);
                     // The row index goes in by reference, so each later offset is recomputed from
                     // it rather than reused from before the call.
                     this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     rowOffset = (WVKQWO * 807);
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19316941 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19316943 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19316975 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317007 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317039 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19316941 + rowOffset)] == 89)) {
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316943 + rowOffset), 32));
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316975 + rowOffset), 32));
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317007 + rowOffset), 32));
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317039 + rowOffset), 32));
                     }
                     // A 'Y' here skips every remaining source for this row. Only the primary name
                     // and the four alternates above are kept.
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19316942 + rowOffset)] == 89)) {
+                    if ((this.WorkingStorage[(19316942 + rowOffset)] == 89)) {
                         continue;
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19317071 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317072 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317104 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19317071 + rowOffset)] == 89)) {
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317072 + rowOffset), 32));
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317104 + rowOffset), 32));
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19317136 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317137 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317169 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19317136 + rowOffset)] == 89)) {
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317137 + rowOffset), 32));
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317169 + rowOffset), 32));
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19317201 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317202 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317234 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19317201 + rowOffset)] == 89)) {
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317202 + rowOffset), 32));
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317234 + rowOffset), 32));
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19317267 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317268 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19317267 + rowOffset)] == 89)) {
+                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317268 + rowOffset), 32));
                         // This 2-byte field is space-padded to 32 bytes so the whole-slot compare
                         // in the dedupe step can match it against other entries.
-                        this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19317300 + rowOffset), 2u);
+                        this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317300 + rowOffset), 2u);
                         this.MoveSpaces(WVKgLcKQWO, 2, 30u);
                         this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     }
                     // The 8-byte fields are padded the same way. Without the 24 trailing spaces,
                     // stale bytes from the previous use of the buffer would defeat duplicate
                     // detection.
-                    this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19317378 + rowOffset), 8u);
+                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317378 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
                     this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317386 + rowOffset), 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317418 + rowOffset), 32));
-                    this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19317306 + rowOffset), 8u);
+                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317386 + rowOffset), 32));
+                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317418 + rowOffset), 32));
+                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317306 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
                     this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317314 + rowOffset), 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19317346 + rowOffset), 32));
+                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317314 + rowOffset), 32));
+                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317346 + rowOffset), 32));
                 }
                 return;
             }
@@ -315,8 +315,8 @@ namespace NetZipCode {
                 int WVKQWO;
                 // Duplicates are detected by an exact 32-byte compare against slots 1 up to the
                 // current count, so trailing-space differences make two entries distinct.
-                for (WVKQWO = 1; (WVKQWO <= this.WWKgLcKNYe_3b6651c); WVKQWO++) {
-                    if ((this.CompareBytes(WVKgLcKQWO.Block, WVKgLcKQWO.Offset, this.OPMfRKLNeTgP_3b27de0, (19317424 
+                for (WVKQWO = 1; (WVKQWO <= this.InputVariantCount); WVKQWO++) {
+                    if ((this.CompareBytes(WVKgLcKQWO.Block, WVKgLcKQWO.Offset, this.WorkingStorage, (19317424 
                                     + ((WVKQWO * 32) 
                                     + (iQWO * 807))), 32) == 0)) {
                         return;
@@ -324,12 +324,12 @@ namespace NetZipCode {
                 }
                 // At most 8 names are kept. Further distinct names are silently ignored, and the
                 // count never exceeds 8.
-                if ((this.WWKgLcKNYe_3b6651c < 8)) {
-                    this.WWKgLcKNYe_3b6651c = (1 + this.WWKgLcKNYe_3b6651c);
+                if ((this.InputVariantCount < 8)) {
+                    this.InputVariantCount = (1 + this.InputVariantCount);
                     // Slots are 1-based and 32 bytes apart. For example, the third name of row 2
                     // goes to 19317424 + 96 + 1614.
-                    this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, (19317424 
-                                    + ((this.WWKgLcKNYe_3b6651c * 32) 
+                    this.MoveBytes(this.WorkingStorage, (19317424 
+                                    + ((this.InputVariantCount * 32) 
                                     + (iQWO * 807))), WVKgLcKQWO.Block, WVKgLcKQWO.Offset, 32u);
                 }
                 return;
@@ -357,55 +357,55 @@ namespace NetZipCode {
                 byte[] WVKgLcKQWO = new byte[32];
                 // Same list building for the second table, whose rows are 1093 bytes apart and
                 // whose lists hold up to 12 names.
-                for (WVKQWO = 1; (WVKQWO <= this.LOKQWOKNYe_3b68320); WVKQWO++) {
-                    this.LOKgLcKNYe_3b6a0bc = 0;
+                for (WVKQWO = 1; (WVKQWO <= this.AddressRowCount); WVKQWO++) {
+                    this.AddressVariantCount = 0;
                     int rowOffset = (WVKQWO * 1093);
-                    this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19349307 + rowOffset), 32u);
+                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349307 + rowOffset), 32u);
                     this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     rowOffset = (WVKQWO * 1093);
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19349344 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349346 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349378 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349410 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349442 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349474 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349506 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349538 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349570 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19349344 + rowOffset)] == 89)) {
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349346 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349378 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349410 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349442 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349474 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349506 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349538 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349570 + rowOffset), 32));
                     }
                     // A 'Y' here stops the row after its primary name and eight alternates.
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19349345 + rowOffset)] == 89)) {
+                    if ((this.WorkingStorage[(19349345 + rowOffset)] == 89)) {
                         continue;
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19349602 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349603 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349635 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19349602 + rowOffset)] == 89)) {
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349603 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349635 + rowOffset), 32));
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19349667 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349668 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349700 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19349667 + rowOffset)] == 89)) {
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349668 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349700 + rowOffset), 32));
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19349732 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349733 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349765 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19349732 + rowOffset)] == 89)) {
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349733 + rowOffset), 32));
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349765 + rowOffset), 32));
                     }
-                    if ((this.OPMfRKLNeTgP_3b27de0[(19349798 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349799 + rowOffset), 32));
+                    if ((this.WorkingStorage[(19349798 + rowOffset)] == 89)) {
+                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349799 + rowOffset), 32));
                         // Unlike the first table, this field is already 32 bytes wide and is
                         // copied whole, without padding.
-                        this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19349831 + rowOffset), 32u);
+                        this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349831 + rowOffset), 32u);
                         this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     }
-                    this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19349938 + rowOffset), 8u);
+                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349938 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
                     this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349946 + rowOffset), 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349978 + rowOffset), 32));
-                    this.MoveBytes(WVKgLcKQWO, 0, this.OPMfRKLNeTgP_3b27de0, (19349866 + rowOffset), 8u);
+                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349946 + rowOffset), 32));
+                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349978 + rowOffset), 32));
+                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349866 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
                     this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349874 + rowOffset), 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.OPMfRKLNeTgP_3b27de0, (19349906 + rowOffset), 32));
+                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349874 + rowOffset), 32));
+                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349906 + rowOffset), 32));
                 }
                 return;
             }
@@ -433,8 +433,8 @@ namespace NetZipCode {
                     return;
                 }
                 int WVKQWO;
-                for (WVKQWO = 1; (WVKQWO <= this.LOKgLcKNYe_3b6a0bc); WVKQWO++) {
-                    if ((this.CompareBytes(WVKgLcKQWO.Block, WVKgLcKQWO.Offset, this.OPMfRKLNeTgP_3b27de0, (19349984 
+                for (WVKQWO = 1; (WVKQWO <= this.AddressVariantCount); WVKQWO++) {
+                    if ((this.CompareBytes(WVKgLcKQWO.Block, WVKgLcKQWO.Offset, this.WorkingStorage, (19349984 
                                     + ((WVKQWO * 32) 
                                     + (iQWO * 1093))), 32) == 0)) {
                         return;
@@ -442,10 +442,10 @@ namespace NetZipCode {
                 }
                 // The cap here is 12, matching the larger 1093-byte rows. Names past the twelfth
                 // distinct one are dropped.
-                if ((this.LOKgLcKNYe_3b6a0bc < 12)) {
-                    this.LOKgLcKNYe_3b6a0bc = (1 + this.LOKgLcKNYe_3b6a0bc);
-                    this.MoveBytes(this.OPMfRKLNeTgP_3b27de0, (19349984 
-                                    + ((this.LOKgLcKNYe_3b6a0bc * 32) 
+                if ((this.AddressVariantCount < 12)) {
+                    this.AddressVariantCount = (1 + this.AddressVariantCount);
+                    this.MoveBytes(this.WorkingStorage, (19349984 
+                                    + ((this.AddressVariantCount * 32) 
                                     + (iQWO * 1093))), WVKgLcKQWO.Block, WVKgLcKQWO.Offset, 32u);
                 }
                 return;

@@ -339,27 +339,26 @@ namespace NetZipCode
         /// Working storage: every data item of the program at its fixed offset. It starts as
         /// spaces, with the byte at 19315408 'N' until the data is open.
         /// </summary>
-        private byte[] OPMfRKLNeTgP_3b27de0;
-        private MessageBoxButtons ZMUKXdRMZiKMfeeZYd_3b48238;
+        private byte[] WorkingStorage;
 
-        private int OMKNk_3b55a98;
-        private int OMKNkKNYe_3b55e58;
-        private int OMKNkKdLgP_3b55b58;
-        private int OMKNkKQTcdeKkTaKXLeNS_3b55c18;
-        private int OMKNkKNTejKTYKkTaKXLeNS_3b55d98;
-        private int OMKNd_3b548f0;
-        private int OMKNdKNYe_3b54bf0;
-        private int OMKNdKkTaKTYKNTejKXLeNS_3b54b30;
-        private int WWKQWOKNYe_3b64d44;
-        private int WWKkTaKWZN_3b6688c;
-        private int WWKdeLePKWZN_3b667c4;
-        private int WWKgLcKNYe_3b6651c;
-        private int LOKQWOKNYe_3b68320;
-        private int LOKgLcKNYe_3b6a0bc;
-        private int LOKacTKWZNKMPR_3b6a17c;
-        private int LOKacTKWZNKPYO_3b6a23c;
-        private int LOKXc_3b74398;
-        private int iQWO_3b5b36c;
+        private int CodeTableIndex;
+        private int CodeTableCount;
+        private int CodeTableSavedIndex;
+        private int LocatedCodeEntry;
+        private int CityInZipPosition;
+        private int StateTableIndex;
+        private int StateTableCount;
+        private int ZipInCityPosition;
+        private int InputRowCount;
+        private int ZipCodeRow;
+        private int StateRow;
+        private int InputVariantCount;
+        private int AddressRowCount;
+        private int AddressVariantCount;
+        private int AddressRangeBegin;
+        private int AddressRangeEnd;
+        private int MatchRow;
+        private int WordIndex;
 
         static NetZipCode()
         {
@@ -374,9 +373,9 @@ namespace NetZipCode
 
         public NetZipCode()
         {
-            OPMfRKLNeTgP_3b27de0 = new byte[19536515];
-            MoveSpaces(OPMfRKLNeTgP_3b27de0, 0, 19536515u);
-            MoveByte(OPMfRKLNeTgP_3b27de0, 19315408, 78);
+            WorkingStorage = new byte[19536515];
+            MoveSpaces(WorkingStorage, 0, 19536515u);
+            MoveByte(WorkingStorage, 19315408, 78);
         }
     }
 }
