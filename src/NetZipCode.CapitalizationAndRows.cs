@@ -6,7 +6,7 @@ using Fujitsu.COBOL;
 namespace NetZipCode {
     public partial class NetZipCode {
 
-        private void ageKWWKNLaTeLWTkLeTZY(
+        private void CapitalizeCityStateZip(
         ) {
             global::Fujitsu.COBOL.Runtime.ProgramControl.ILI entryInfo;
             int entryState;
@@ -23,15 +23,15 @@ namespace NetZipCode {
                 byte[] charBuffer = new byte[48];
                 if (WorkingStorage[19534324] == 0x4DL /* x"4D" */ ) {
                     COBOLData segment = new COBOLData(WorkingStorage, 19536011, 64);
-                    segment = ageKNLaKWW(segment);
+                    segment = CapitalizeCityStateZipField(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                     MoveBytes(WorkingStorage, 19536011, workBuffer, 0, (uint)64);
                     segment = new COBOLData(WorkingStorage, 19536267, 64);
-                    segment = ageKNLaKWW(segment);
+                    segment = CapitalizeCityStateZipField(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                     MoveBytes(WorkingStorage, 19536267, workBuffer, 0, (uint)64);
                     segment = new COBOLData(WorkingStorage, 19536395, 64);
-                    segment = ageKNLaKWW(segment);
+                    segment = CapitalizeCityStateZipField(segment);
                     System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                     MoveBytes(WorkingStorage, 19536395, workBuffer, 0, (uint)64);
                 }
@@ -58,7 +58,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKLOKNLaTeLWTkLeTZY(
+        private void CapitalizeAddress(
         ) {
             global::Fujitsu.COBOL.Runtime.ProgramControl.ILI entryInfo;
             int entryState;
@@ -76,13 +76,13 @@ namespace NetZipCode {
                     // the first byte is something other than a space.
                     if (WorkingStorage[19534666] != 0x20 /* x"20" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19534666, 64);
-                        segment = ageKNLaKde(segment);
+                        segment = CapitalizeAddressField(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                         MoveBytes(WorkingStorage, 19534666, workBuffer, 0, (uint)64);
                     }
                     if (WorkingStorage[19534730] != 0x20 /* x"20" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19534730, 64);
-                        segment = ageKNLaKde(segment);
+                        segment = CapitalizeAddressField(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                         MoveBytes(WorkingStorage, 19534730, workBuffer, 0, (uint)64);
                     }
@@ -90,11 +90,11 @@ namespace NetZipCode {
                         WorkingStorage[19534664] == 0x52L /* x"52" */ || 
                         WorkingStorage[19534664] == 0x48L /* x"48" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19535434, 64);
-                        segment = ageKNLaKXWKccKSN(segment);
+                        segment = CapitalizeTypedAddressField(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                         MoveBytes(WorkingStorage, 19535434, workBuffer, 0, (uint)64);
                         segment = new COBOLData(WorkingStorage, 19535562, 64);
-                        segment = ageKNLaKXWKccKSN(segment);
+                        segment = CapitalizeTypedAddressField(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                         MoveBytes(WorkingStorage, 19535562, workBuffer, 0, (uint)64);
                     }
@@ -113,7 +113,7 @@ namespace NetZipCode {
                     }
                     else if (WorkingStorage[19534664] == 0x53L /* x"53" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);
-                        segment = ageKNLaKde(segment);
+                        segment = CapitalizeAddressField(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                         MoveBytes(WorkingStorage, 19535114, workBuffer, 0, (uint)64);
                         COBOLData source = new COBOLData(WorkingStorage, 19535179, 63);
@@ -142,11 +142,11 @@ namespace NetZipCode {
                             remaining = remaining - 1;
                         } while (remaining >= 0);
                         // The translated 32-byte copy is compared with the field at 19535370. Only
-                        // when o returns 0 is the field passed through ageKNLaKBde and written
+                        // when o returns 0 is the field passed through CapitalizeFirstLetter and written
                         // back. Otherwise the field keeps the lowercasing-free form it had before.
                         if (o(19535370, 19316184, 31, WorkingStorage, WorkingStorage, 32, 64) == 0) {
                             segment = new COBOLData(WorkingStorage, 19535370, 64);
-                            segment = ageKNLaKBde(segment);
+                            segment = CapitalizeFirstLetter(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                             MoveBytes(WorkingStorage, 19535370, workBuffer, 0, (uint)64);
                         }
@@ -154,18 +154,18 @@ namespace NetZipCode {
 
                     {
                         COBOLData segment = new COBOLData(WorkingStorage, 19536395, 64);
-                        segment = ageKNLaKde(segment);
+                        segment = CapitalizeAddressField(segment);
                         System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                         MoveBytes(WorkingStorage, 19536395, workBuffer, 0, (uint)64);
                     }
 
                     // The && stops early, so CBCAcobimm2 is only called when the type byte
-                    // matches. The field at 19535114 may then go through ageKNLaKde a second time,
+                    // matches. The field at 19535114 may then go through CapitalizeAddressField a second time,
                     // after the type-specific handling above.
                     if (WorkingStorage[19534664] == 0x4DL /* x"4D" */ &&
                         global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm2(WorkingStorage, 19535114, 3, (ulong)6148349175755964416, 3) == 0) {
                             COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);
-                            segment = ageKNLaKde(segment);
+                            segment = CapitalizeAddressField(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
                             MoveBytes(WorkingStorage, 19535114, workBuffer, 0, (uint)64);
                     }
@@ -196,7 +196,7 @@ namespace NetZipCode {
         }
 
         [return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
-        private bool ageKRPeKLW(
+        private bool LoadLWTable(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;82;;3}")] COBOLData code
         ) {
             global::Fujitsu.COBOL.Runtime.ProgramControl.ILI entryInfo;
@@ -215,10 +215,10 @@ namespace NetZipCode {
                     WorkingStorage, 320, code.Offset + 2, 322) == 0)
                     return true;
 
-                return ageKLWKdPLcNSKTi(new COBOLData(code.Block,
+                return FindLWPrefix(new COBOLData(code.Block,
                         code.Offset,
                         3))
-                    && ageKLWKcPLOKOM();
+                    && ReadLWEntries();
             }
             finally {
                 if (entryState != 0)
@@ -227,7 +227,7 @@ namespace NetZipCode {
         }
 
         [return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
-        private bool ageKRPeKNk(
+        private bool LoadCodeTable(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;82;;3}")] COBOLData code
         ) {
             global::Fujitsu.COBOL.Runtime.ProgramControl.ILI entryInfo;
@@ -239,17 +239,17 @@ namespace NetZipCode {
                 entryInfo = __aILI[67] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(67, __LIA);
             entryState = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(entryInfo, 0);
             try {
-                // This follows the same rule as ageKRPeKLW, but compares against the bytes at
+                // This follows the same rule as LoadLWTable, but compares against the bytes at
                 // 1357520 and uses the other pair of checks.
                 if (s(
                     code.Block, code.Offset,
                     WorkingStorage, 1357520, code.Offset + 2, 1357522) == 0)
                     return true;
 
-                return ageKNkKdPLcNSKTi(new COBOLData(code.Block,
+                return FindCodePrefix(new COBOLData(code.Block,
                         code.Offset,
                         3))
-                    && ageKNkKcPLOKOM();
+                    && ReadCodeEntries();
             }
             finally {
                 if (entryState != 0)
@@ -257,7 +257,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKRPeKacTKWZN(
+        private void SetAddressRange(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref
             int startIndex
         ) {
@@ -318,7 +318,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKTYdPceKdPN(
+        private void PrependWithSeparator(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;82;;32}")] COBOLData firstPart,
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;82;;1}")] COBOLData separator
         ) {
@@ -396,7 +396,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKdSTQeKWWKeMWKWPQe(
+        private void RemoveInputRow(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref
             int removeIndex
         ) {
@@ -433,7 +433,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKdSTQeKWWKeMWKcTRSe(
+        private void InsertInputRow(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref
             int insertIndex
         ) {
@@ -472,7 +472,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKdSTQeKLOKeMWKWPQe(
+        private void RemoveAddressRow(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref
             int removeIndex
         ) {
@@ -505,7 +505,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKdSTQeKLOKeMWKcTRSe(
+        private void InsertAddressRow(
             [global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref
             int insertIndex
         ) {
@@ -542,7 +542,7 @@ namespace NetZipCode {
             }
         }
 
-        private void ageKNWPLcKYPeKTYafeKacZad(
+        private void ClearInputs(
         ) {
             global::Fujitsu.COBOL.Runtime.ProgramControl.ILI entryInfo;
             int entryState;

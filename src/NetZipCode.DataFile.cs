@@ -79,7 +79,7 @@ namespace NetZipCode
         /// Opens the data at Database_Path and sets the byte at 19315408 off 'N'. When there is no
         /// data there, it writes return code 900 and returns false, and the next lookup tries again.
         /// </summary>
-        private bool ageKTYTe()
+        private bool OpenDatabase()
         {
             int saved = 0;
             ILI info = null;
@@ -118,7 +118,7 @@ namespace NetZipCode
         /// Copies the input properties that the lookups read into working storage: CSZ_In to
         /// 19534260 (64), the first letter of Capitalization to 19534324.
         /// </summary>
-        private void ageKTYafeKdPefa()
+        private void MoveInputs()
         {
             int saved = 0;
             ILI info = null;
@@ -141,7 +141,7 @@ namespace NetZipCode
         }
 
         /// <summary>Finds the 3-byte prefix in the index of the city, state and ZIP data.</summary>
-        private bool ageKNkKdPLcNSKTi(COBOLData prefix)
+        private bool FindCodePrefix(COBOLData prefix)
         {
             int saved = 0;
             ILI info = null;
@@ -159,7 +159,7 @@ namespace NetZipCode
         }
 
         /// <summary>Reads the entries of the prefix found into the 1357347 table, their count in CodeTableCount.</summary>
-        private bool ageKNkKcPLOKOM()
+        private bool ReadCodeEntries()
         {
             int saved = 0;
             ILI info = null;
@@ -178,7 +178,7 @@ namespace NetZipCode
         }
 
         /// <summary>Sets CodeTableIndex on the first entry of the 1357347 table with the 5-byte code; false when none.</summary>
-        private bool ageKNkKdPLcNSKOM(COBOLData code)
+        private bool FindCodeEntry(COBOLData code)
         {
             int saved = 0;
             ILI info = null;
@@ -205,7 +205,7 @@ namespace NetZipCode
         /// Puts the entries of the 2-byte state into the 492347 table (5000 at most), in data
         /// order, their count in StateTableCount; false when there are none.
         /// </summary>
-        private bool ageKRPeKNd(COBOLData state)
+        private bool LoadStateTable(COBOLData state)
         {
             int saved = 0;
             ILI info = null;
@@ -233,7 +233,7 @@ namespace NetZipCode
         }
 
         /// <summary>Finds the 3-byte prefix in the index of the data of the table at 320; false when that data is absent.</summary>
-        private bool ageKLWKdPLcNSKTi(COBOLData prefix)
+        private bool FindLWPrefix(COBOLData prefix)
         {
             int saved = 0;
             ILI info = null;
@@ -251,7 +251,7 @@ namespace NetZipCode
         }
 
         /// <summary>Reads the entries of the prefix found into the table whose entry 1 starts at 320.</summary>
-        private bool ageKLWKcPLOKOM()
+        private bool ReadLWEntries()
         {
             int saved = 0;
             ILI info = null;
@@ -274,7 +274,7 @@ namespace NetZipCode
         /// </summary>
         private bool ZipCodeInState(COBOLData zip, COBOLData state)
         {
-            if (!ageKRPeKNk(new COBOLData(zip.Block, zip.Offset, 3)) || !ageKNkKdPLcNSKOM(new COBOLData(zip.Block, zip.Offset, 5)))
+            if (!LoadCodeTable(new COBOLData(zip.Block, zip.Offset, 3)) || !FindCodeEntry(new COBOLData(zip.Block, zip.Offset, 5)))
                 return false;
             for (int index = CodeTableIndex; index <= CodeTableCount; index++)
             {
@@ -287,7 +287,7 @@ namespace NetZipCode
             return false;
         }
 
-        private bool ageKLOKacZNKRO(COBOLData zip, COBOLData state)
+        private bool FifthSourceZipCode(COBOLData zip, COBOLData state)
         {
             int saved = 0;
             ILI info = null;
@@ -304,7 +304,7 @@ namespace NetZipCode
             }
         }
 
-        private bool ageKLOKacZNKSN(COBOLData zip, COBOLData state)
+        private bool ThirdSourceZipCode(COBOLData zip, COBOLData state)
         {
             int saved = 0;
             ILI info = null;
@@ -321,7 +321,7 @@ namespace NetZipCode
             }
         }
 
-        private bool ageKLOKacZNKXW(COBOLData zip, COBOLData state)
+        private bool FourthSourceZipCode(COBOLData zip, COBOLData state)
         {
             int saved = 0;
             ILI info = null;
@@ -338,7 +338,7 @@ namespace NetZipCode
             }
         }
 
-        private bool ageKLOKacZNKaZ(COBOLData zip, COBOLData state)
+        private bool FirstSourceZipCode(COBOLData zip, COBOLData state)
         {
             int saved = 0;
             ILI info = null;
@@ -355,7 +355,7 @@ namespace NetZipCode
             }
         }
 
-        private bool ageKLOKacZNKcc(COBOLData zip, COBOLData state)
+        private bool SecondSourceZipCode(COBOLData zip, COBOLData state)
         {
             int saved = 0;
             ILI info = null;
@@ -372,7 +372,7 @@ namespace NetZipCode
             }
         }
 
-        private bool ageKLOKacZNKde(COBOLData zip, COBOLData state)
+        private bool SixthSourceZipCode(COBOLData zip, COBOLData state)
         {
             int saved = 0;
             ILI info = null;

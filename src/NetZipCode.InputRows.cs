@@ -26,7 +26,7 @@ namespace NetZipCode
         /// Splits the city, state and ZIP input (upper case) into the 807-byte rows, one word a
         /// row from the blank template, 32 rows at most, their count in InputRowCount.
         /// </summary>
-        private void ageKcLhKWWKaLcdP()
+        private void SplitCityStateZip()
         {
             int saved = 0;
             ILI info = null;
@@ -50,7 +50,7 @@ namespace NetZipCode
                     int row = InputRowCount + 1;
                     if (row > 32)
                         break;
-                    ageKdSTQeKWWKeMWKcTRSe(ref row);
+                    InsertInputRow(ref row);
                     MoveBytes(WorkingStorage, 19316905 + row * 807, text, start, (uint)System.Math.Min(position - start, 32));
                 }
             }
@@ -62,7 +62,7 @@ namespace NetZipCode
         }
 
         /// <summary>Marks the last row of five digits as the code row (+397 'Y'), its index in ZipCodeRow.</summary>
-        private void ageKcLhKWWKTOKaLddKB()
+        private void MarkZipCodeRow()
         {
             int saved = 0;
             ILI info = null;
@@ -89,7 +89,7 @@ namespace NetZipCode
         }
 
         /// <summary>Marks the row after the code row as the add-on row (+398 'Y') when it is four digits.</summary>
-        private void ageKcLhKWWKTOKaLddKC()
+        private void MarkZip4Row()
         {
             int saved = 0;
             ILI info = null;
@@ -112,7 +112,7 @@ namespace NetZipCode
         /// Marks the state row (+362 'Y', the state at +395), its index in StateRow:
         /// the row before the code row, or the last row when there is no code, when it is two letters.
         /// </summary>
-        private void ageKcLhKWWKOea()
+        private void MarkStateRow()
         {
             int saved = 0;
             ILI info = null;

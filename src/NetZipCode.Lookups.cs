@@ -35,9 +35,9 @@ namespace NetZipCode
                 // A nonzero result here is kept so the finally block can hand it back to the
                 // runtime on every exit path, including exceptions.
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
-                ageKNWPLcKYPeKTYafeKacZad();
+                ClearInputs();
                 ClearResults();
-                ageKNWPLcKNZMZWKZfeafeKacZad();
+                ClearOutputRecord();
                 ZipInCityPosition = 0;
                 CityInZipPosition = 0;
             }
@@ -77,13 +77,13 @@ namespace NetZipCode
                 byte[] converted = new byte[16];
                 int offset;
                 ClearResults();
-                ageKNWPLcKNZMZWKZfeafeKacZad();
+                ClearOutputRecord();
                 ZipInCityPosition = 0;
                 CityInZipPosition = 0;
-                ageKTYafeKdPefa();
-                // When byte 19315408 is 78 and ageKTYTe fails, no lookup runs and only the
+                MoveInputs();
+                // When byte 19315408 is 78 and OpenDatabase fails, no lookup runs and only the
                 // three-byte result field is converted into Return_Code.
-                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
+                if (WorkingStorage[19315408] == 78 && !OpenDatabase())
                 {
                     // Gets the stored length of the three-byte result field first, so that only
                     // that many bytes are converted to Unicode. The converted buffer holds at most
@@ -94,12 +94,12 @@ namespace NetZipCode
                 }
                 else
                 {
-                    ageKcLhKWWKaLcdP();
+                    SplitCityStateZip();
                     if (InputRowCount != 0)
                     {
-                        ageKcLhKWWKTOKaLddKB();
-                        ageKcLhKWWKTOKaLddKC();
-                        ageKcLhKWWKOea();
+                        MarkZipCodeRow();
+                        MarkZip4Row();
+                        MarkStateRow();
                         if (ZipCodeRow != 0)
                         {
                             // Clears the 75-byte key area before the five code bytes are copied
@@ -111,8 +111,8 @@ namespace NetZipCode
                             offset = (ZipCodeRow * 807);
                             MoveBytes(WorkingStorage, 19346842, WorkingStorage, (19316905 + offset), 5);
                             MoveBytes(WorkingStorage, 19346856, WorkingStorage, 19346776, 75);
-                            if (ageKRPeKNk(new COBOLData(WorkingStorage, 19346842, 3))
-                                && ageKNkKdPLcNSKOM(new COBOLData(WorkingStorage, 19346842, 5)))
+                            if (LoadCodeTable(new COBOLData(WorkingStorage, 19346842, 3))
+                                && FindCodeEntry(new COBOLData(WorkingStorage, 19346842, 5)))
                             {
                                 // The loop continues from the current value of CodeTableIndex and
                                 // does not reset it. The scan stops at the first row whose key
@@ -136,8 +136,8 @@ namespace NetZipCode
                                         // current-record area, and the next two calls read it from
                                         // there.
                                         MoveBytes(WorkingStorage, 19346936, WorkingStorage, (1357347 + offset), 173);
-                                        ageKMfTWOKWW();
-                                        ageKZfeafeKdPefa();
+                                        BuildCityStateZipOutput();
+                                        MoveOutputs();
                                         break;
                                     }
                                 }
@@ -150,11 +150,11 @@ namespace NetZipCode
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                 Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
-                // If the result field still equals the constant after the lookup, ageKgLWKC runs
+                // If the result field still equals the constant after the lookup, SetReturnCode runs
                 // and Return_Code is derived again from the updated field.
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
-                    ageKgLWKC();
+                    SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
@@ -184,22 +184,22 @@ namespace NetZipCode
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 int offset;
                 ClearResults();
-                ageKNWPLcKNZMZWKZfeafeKacZad();
+                ClearOutputRecord();
                 ZipInCityPosition = 0;
                 CityInZipPosition = 0;
-                ageKTYafeKdPefa();
-                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
+                MoveInputs();
+                if (WorkingStorage[19315408] == 78 && !OpenDatabase())
                 {
                     Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 }
                 else
                 {
-                    ageKcLhKWWKaLcdP();
+                    SplitCityStateZip();
                     if (InputRowCount != 0)
                     {
-                        ageKcLhKWWKTOKaLddKB();
-                        ageKcLhKWWKTOKaLddKC();
-                        ageKcLhKWWKOea();
+                        MarkZipCodeRow();
+                        MarkZip4Row();
+                        MarkStateRow();
                         // The city is the words of the rows before the state row, one space
                         // between them, in the first 32 bytes of the key; the state follows it.
                         if (StateRow > 1)
@@ -217,7 +217,7 @@ namespace NetZipCode
                             offset = (StateRow * 807);
                             MoveBytes(WorkingStorage, 19346840, WorkingStorage, (19317300 + offset), 2);
                             MoveBytes(WorkingStorage, 19346856, WorkingStorage, 19346776, 75);
-                            if (ageKRPeKNd(new COBOLData(WorkingStorage, 19346840, 2)))
+                            if (LoadStateTable(new COBOLData(WorkingStorage, 19346840, 2)))
                             {
                                 // The first entry of the state whose 24-byte name is the city's
                                 // starts the list, as in GetNextZipInCity.
@@ -229,8 +229,8 @@ namespace NetZipCode
                                         MoveByte(WorkingStorage, 19536483, 89);
                                         ZipInCityPosition = StateTableIndex;
                                         MoveBytes(WorkingStorage, 19346936, WorkingStorage, (492347 + offset), 173);
-                                        ageKMfTWOKWW();
-                                        ageKZfeafeKdPefa();
+                                        BuildCityStateZipOutput();
+                                        MoveOutputs();
                                         break;
                                     }
                                 }
@@ -241,7 +241,7 @@ namespace NetZipCode
                 Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
-                    ageKgLWKC();
+                    SetReturnCode();
                     Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
                 }
             }
@@ -280,12 +280,12 @@ namespace NetZipCode
                 byte[] converted = new byte[16];
                 int offset;
                 ClearResults();
-                ageKNWPLcKNZMZWKZfeafeKacZad();
+                ClearOutputRecord();
                 // The zip resume position is cleared because stepping by city invalidates it. The
                 // city position is kept.
                 ZipInCityPosition = 0;
-                ageKTYafeKdPefa();
-                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
+                MoveInputs();
+                if (WorkingStorage[19315408] == 78 && !OpenDatabase())
                 {
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
@@ -334,14 +334,14 @@ namespace NetZipCode
                         CityInZipPosition = CodeTableIndex;
                         offset = (CodeTableIndex * 173);
                         MoveBytes(WorkingStorage, 19346936, WorkingStorage, (1357347 + offset), 173);
-                        ageKMfTWOKWW();
-                        ageKZfeafeKdPefa();
+                        BuildCityStateZipOutput();
+                        MoveOutputs();
                     }
                     else
                     {
                         // When the search fails, the resume position is left unchanged, so a
                         // repeated call searches the same range again.
-                        ageKZfeafeKdPefa();
+                        MoveOutputs();
                     }
                 }
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
@@ -349,7 +349,7 @@ namespace NetZipCode
                 Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
-                    ageKgLWKC();
+                    SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
@@ -388,11 +388,11 @@ namespace NetZipCode
                 byte[] converted = new byte[16];
                 int offset;
                 ClearResults();
-                ageKNWPLcKNZMZWKZfeafeKacZad();
+                ClearOutputRecord();
                 // The city resume position is cleared here because stepping by zip makes it stale.
                 CityInZipPosition = 0;
-                ageKTYafeKdPefa();
-                if (WorkingStorage[19315408] == 78 && !ageKTYTe())
+                MoveInputs();
+                if (WorkingStorage[19315408] == 78 && !OpenDatabase())
                 {
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
@@ -416,7 +416,7 @@ namespace NetZipCode
                     {
                         StateTableIndex = StateTableCount;
                         ZipInCityPosition = 0;
-                        ageKZfeafeKdPefa();
+                        MoveOutputs();
                     }
                     else
                     {
@@ -424,8 +424,8 @@ namespace NetZipCode
                         ZipInCityPosition = StateTableIndex;
                         offset = (StateTableIndex * 173);
                         MoveBytes(WorkingStorage, 19346936, WorkingStorage, (492347 + offset), 173);
-                        ageKMfTWOKWW();
-                        ageKZfeafeKdPefa();
+                        BuildCityStateZipOutput();
+                        MoveOutputs();
                     }
                 }
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
@@ -433,7 +433,7 @@ namespace NetZipCode
                 Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
-                    ageKgLWKC();
+                    SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
                     Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
@@ -452,7 +452,7 @@ namespace NetZipCode
         /// current value and is not all spaces, the code table is searched for it. If found, the
         /// key, the 25-byte name and a 39-byte cleared tail are copied.
         /// </summary>
-        private void ageKRPeKNYej()
+        private void UpdateCounty()
         {
             int resumeCode = default;
             ILI lineInfo = default;
@@ -473,7 +473,7 @@ namespace NetZipCode
                 if (s(WorkingStorage, (19390329 + offset), WorkingStorage, 19536459, (19390331 + offset), 19536461) != 0
                     && cbcxi.CBCAcobimm2(WorkingStorage, (19390329 + offset), 3, 2314885392840523776, 3) != 0)
                 {
-                    if (ageKRPeKNd(new COBOLData(WorkingStorage, (19390327 + offset), 2)))
+                    if (LoadStateTable(new COBOLData(WorkingStorage, (19390327 + offset), 2)))
                     {
                         // This is a full scan from entry 1, and the first match wins. If keys are
                         // duplicated, only the earliest entry is used.
@@ -501,10 +501,10 @@ namespace NetZipCode
         
         /// <summary>
         /// Builds a 12-digit identifier. It is filled with '0', takes 5 and then 4 bytes, is
-        /// extended by ageKRPeKOaN, and the check position at byte 12 is folded over digits 1 to
+        /// extended by FillStreetNumberDigits, and the check position at byte 12 is folded over digits 1 to
         /// 11.
         /// </summary>
-        private void ageKRPeKOaMN()
+        private void BuildTwelveDigitCode()
         {
             int resumeCode = default;
             ILI lineInfo = default;
@@ -526,7 +526,7 @@ namespace NetZipCode
                 q(WorkingStorage, 19316888, 48, 12);
                 MoveBytes(WorkingStorage, 19316888, WorkingStorage, 19536139, 5);
                 MoveBytes(WorkingStorage, 19316893, WorkingStorage, 19536203, 4);
-                ageKRPeKOaN();
+                FillStreetNumberDigits();
                 for (int digit = 1; digit <= 11; digit++)
                 {
                     t(WorkingStorage, 19316899, WorkingStorage, (19316887 + digit), 19316899, 1, (19316887 + digit), 1, WorkingStorage, 19316899, 1, 19316899, 1, 1, (19316887 + digit), 1, 1, 19316899, 1, 1);

@@ -11,7 +11,7 @@ namespace NetZipCode
         /// Blanks the output record in working storage: the address block, the city, state and
         /// ZIP block, the found flag and the return code.
         /// </summary>
-        private void ageKNWPLcKNZMZWKZfeafeKacZad()
+        private void ClearOutputRecord()
         {
             int saved = 0;
             ILI info = null;
@@ -41,7 +41,7 @@ namespace NetZipCode
         /// of the search key, the preferred name and state, and the county. The preferred ones come
         /// from the entry of the same code whose key (+5) is its own preferred key (+55).
         /// </summary>
-        private void ageKMfTWOKWW()
+        private void BuildCityStateZipOutput()
         {
             int saved = 0;
             ILI info = null;
@@ -72,7 +72,7 @@ namespace NetZipCode
                     MoveByte(storage, position + 5, 45);
                     MoveBytes(storage, position + 6, storage, 19346847, 4u);
                 }
-                if (ageKRPeKNk(new COBOLData(storage, 19346936, 3)))
+                if (LoadCodeTable(new COBOLData(storage, 19346936, 3)))
                 {
                     for (int index = 1; index <= CodeTableCount; index++)
                     {
@@ -109,7 +109,7 @@ namespace NetZipCode
         /// Capitalizes the output record as the byte at 19534324 says, then copies its city, state
         /// and ZIP block into the output properties.
         /// </summary>
-        private void ageKZfeafeKdPefa()
+        private void MoveOutputs()
         {
             int saved = 0;
             ILI info = null;
@@ -117,8 +117,8 @@ namespace NetZipCode
             {
                 info = GetLineInfo(95);
                 saved = Management.JMP1PLAN(info, 0);
-                ageKWWKNLaTeLWTkLeTZY();
-                ageKLOKNLaTeLWTkLeTZY();
+                CapitalizeCityStateZip();
+                CapitalizeAddress();
                 Zip_Type_3b4a570 = OutputText(info, 19535946, 1);
                 CSZ_Out_3b4a708 = OutputText(info, 19535947, 64);
                 City_3b4a7d4 = OutputText(info, 19536011, 64);
@@ -139,7 +139,7 @@ namespace NetZipCode
         }
 
         /// <summary>Sets the return code that the lookup left blank: 000 when an entry was found, else 100.</summary>
-        private void ageKgLWKC()
+        private void SetReturnCode()
         {
             int saved = 0;
             ILI info = null;
@@ -176,7 +176,7 @@ namespace NetZipCode
             return new COBOLData(result, 0, 64);
         }
 
-        private COBOLData ageKNLaKWW(COBOLData field)
+        private COBOLData CapitalizeCityStateZipField(COBOLData field)
         {
             int saved = 0;
             ILI info = null;
@@ -193,7 +193,7 @@ namespace NetZipCode
             }
         }
 
-        private COBOLData ageKNLaKde(COBOLData field)
+        private COBOLData CapitalizeAddressField(COBOLData field)
         {
             int saved = 0;
             ILI info = null;
@@ -210,7 +210,7 @@ namespace NetZipCode
             }
         }
 
-        private COBOLData ageKNLaKXWKccKSN(COBOLData field)
+        private COBOLData CapitalizeTypedAddressField(COBOLData field)
         {
             int saved = 0;
             ILI info = null;
@@ -227,7 +227,7 @@ namespace NetZipCode
             }
         }
 
-        private COBOLData ageKNLaKBde(COBOLData field)
+        private COBOLData CapitalizeFirstLetter(COBOLData field)
         {
             int saved = 0;
             ILI info = null;
@@ -247,7 +247,7 @@ namespace NetZipCode
         /// Fills positions 10 and 11 of the 12-digit field at 19316888 with the last two digits of
         /// the street number in the output record (19534986), 00 when it holds no digit.
         /// </summary>
-        private void ageKRPeKOaN()
+        private void FillStreetNumberDigits()
         {
             int saved = 0;
             ILI info = null;

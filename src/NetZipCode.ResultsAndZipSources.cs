@@ -240,33 +240,33 @@ namespace NetZipCode
                 // from the same state no matter what an earlier test left behind.
                 WordIndex = 1;
                 if (SkipKeywordTokens(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
-                    return ageKLOKacZNKaZ(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+                    return FirstSourceZipCode(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 WordIndex = 1;
                 // This source, and the third, fifth and sixth, are tried only when the count is
                 // above zero. The first and fourth are always tried.
                 if (AddressRowCount > 0
                     && TryAdvanceWordIndex(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
-                    return ageKLOKacZNKcc(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+                    return SecondSourceZipCode(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 WordIndex = 1;
                 if (AddressRowCount > 0
-                    && ageKLOKacZNKSNKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
-                    return ageKLOKacZNKSN(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+                    && MatchesThirdSource(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return ThirdSourceZipCode(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 WordIndex = 1;
-                if (ageKLOKacZNKXWKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
-                    return ageKLOKacZNKXW(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
-
-                WordIndex = 1;
-                if (AddressRowCount > 0
-                    && ageKLOKacZNKROKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
-                    return ageKLOKacZNKRO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+                if (MatchesFourthSource(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return FourthSourceZipCode(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 WordIndex = 1;
                 if (AddressRowCount > 0
-                    && ageKLOKacZNKdeKTO(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
-                    return ageKLOKacZNKde(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+                    && MatchesFifthSource(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return FifthSourceZipCode(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
+
+                WordIndex = 1;
+                if (AddressRowCount > 0
+                    && MatchesSixthSource(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2)))
+                    return SixthSourceZipCode(new COBOLData(zip.Block, zip.Offset, 5), new COBOLData(state.Block, state.Offset, 2));
 
                 // Reached only when no source's test passed.
                 return false;

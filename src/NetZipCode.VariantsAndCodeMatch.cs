@@ -8,7 +8,7 @@ namespace NetZipCode {
     public partial class NetZipCode {
         
         [return: COBOLDataAttribute("{;8d;;;;17}")]
-        private bool ageKLOKacZNKdeKTO([COBOLDataAttribute("{;82;;5}")] COBOLData WVKkTa, [COBOLDataAttribute("{;82;;2}")] COBOLData WVKdeLeP) {
+        private bool MatchesSixthSource([COBOLDataAttribute("{;82;;5}")] COBOLData WVKkTa, [COBOLDataAttribute("{;82;;2}")] COBOLData WVKdeLeP) {
             // Every method here follows the same frame. It takes a slot from a shared table of 231
             // entries, created on first use and then reused, and calls JMP1PLAN with 0 on entry.
             // The finally block calls it again with the returned token, but only when that token
@@ -36,7 +36,7 @@ namespace NetZipCode {
         }
         
         [return: COBOLDataAttribute("{;8d;;;;17}")]
-        private bool ageKWWKacZNKk() {
+        private bool FindInputZipCode() {
             int ageKt0003 = 0;
             ILI ageKt0004 = null;
             try {
@@ -85,12 +85,12 @@ namespace NetZipCode {
                 // table search can overwrite the live copy.
                 this.MoveBytes(this.WorkingStorage, 19346856, this.WorkingStorage, 19346776, 75u);
                 bool found = false;
-                // The first 3 bytes of the code must pass ageKRPeKNk before the full 5-byte code
-                // is positioned on with ageKNkKdPLcNSKOM. If either check fails, nothing is found.
+                // The first 3 bytes of the code must pass LoadCodeTable before the full 5-byte code
+                // is positioned on with FindCodeEntry. If either check fails, nothing is found.
                 COBOLData item = new COBOLData(this.WorkingStorage, 19346842, 3);
-                if (this.ageKRPeKNk(item)) {
+                if (this.LoadCodeTable(item)) {
                     item = new COBOLData(this.WorkingStorage, 19346842, 5);
-                    if (this.ageKNkKdPLcNSKOM(item)) {
+                    if (this.FindCodeEntry(item)) {
                         // The start position is saved first. If no entry in the run passes the
                         // second comparison, that first entry is the one reloaded below.
                         this.CodeTableSavedIndex = this.CodeTableIndex;
@@ -169,7 +169,7 @@ namespace NetZipCode {
         }
         
         [return: COBOLDataAttribute("{;8d;;;;17}")]
-        private bool ageKRPeKacQKNd([COBOLDataAttribute("{;c0;;5{;82;;3}{;82;3;2}}")] COBOLData WVKkTa, [COBOLDataAttribute("{;82;;6}")] COBOLData WVKacQ) {
+        private bool FindCityKeyEntry([COBOLDataAttribute("{;c0;;5{;82;;3}{;82;3;2}}")] COBOLData WVKkTa, [COBOLDataAttribute("{;82;;6}")] COBOLData WVKacQ) {
             int ageKt0005 = 0;
             ILI ageKt0006 = null;
             try {
@@ -182,11 +182,11 @@ namespace NetZipCode {
                 }
                 ageKt0005 = Management.JMP1PLAN(ageKt0006,0);
                 // Only the first 3 bytes are checked before the 5-byte lookup, the same two-step
-                // order as in ageKWWKacZNKk.
+                // order as in FindInputZipCode.
                 COBOLData item = new COBOLData(WVKkTa.Block, WVKkTa.Offset, 3);
-                if (this.ageKRPeKNk(item)) {
+                if (this.LoadCodeTable(item)) {
                     item = new COBOLData(WVKkTa.Block, WVKkTa.Offset, 5);
-                    if (this.ageKNkKdPLcNSKOM(item)) {
+                    if (this.FindCodeEntry(item)) {
                         // This continues from the shared current index and advances it in place.
                         // After a call, CodeTableIndex points at the matching entry, or just past
                         // the scanned run.
@@ -217,7 +217,7 @@ namespace NetZipCode {
             }
         }
         
-        private void ageKWWKNcPLePKgLcTLYed() {
+        private void BuildInputRowVariants() {
             int ageKt0007 = 0;
             ILI ageKt0008 = null;
             try {
@@ -239,13 +239,13 @@ namespace NetZipCode {
                     this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19316905 + rowOffset), 32u);
                     // The row index goes in by reference, so each later offset is recomputed from
                     // it rather than reused from before the call.
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     rowOffset = (WVKQWO * 807);
                     if ((this.WorkingStorage[(19316941 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316943 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316975 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317007 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317039 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316943 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316975 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317007 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317039 + rowOffset), 32));
                     }
                     // A 'Y' here skips every remaining source for this row. Only the primary name
                     // and the four alternates above are kept.
@@ -253,38 +253,38 @@ namespace NetZipCode {
                         continue;
                     }
                     if ((this.WorkingStorage[(19317071 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317072 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317104 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317072 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317104 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19317136 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317137 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317169 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317137 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317169 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19317201 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317202 + rowOffset), 32));
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317234 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317202 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317234 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19317267 + rowOffset)] == 89)) {
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317268 + rowOffset), 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317268 + rowOffset), 32));
                         // This 2-byte field is space-padded to 32 bytes so the whole-slot compare
                         // in the dedupe step can match it against other entries.
                         this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317300 + rowOffset), 2u);
                         this.MoveSpaces(WVKgLcKQWO, 2, 30u);
-                        this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     }
                     // The 8-byte fields are padded the same way. Without the 24 trailing spaces,
                     // stale bytes from the previous use of the buffer would defeat duplicate
                     // detection.
                     this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317378 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317386 + rowOffset), 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317418 + rowOffset), 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317386 + rowOffset), 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317418 + rowOffset), 32));
                     this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317306 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317314 + rowOffset), 32));
-                    this.ageKWWKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317346 + rowOffset), 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317314 + rowOffset), 32));
+                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317346 + rowOffset), 32));
                 }
                 return;
             }
@@ -295,7 +295,7 @@ namespace NetZipCode {
             }
         }
         
-        private void ageKWWKLOOKgLcTLYe([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int iQWO, [COBOLDataAttribute("{;82;;32}")] COBOLData WVKgLcKQWO) {
+        private void AddInputRowVariant([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int iQWO, [COBOLDataAttribute("{;82;;32}")] COBOLData WVKgLcKQWO) {
             int ageKt0009 = 0;
             ILI ageKt0010 = null;
             try {
@@ -341,7 +341,7 @@ namespace NetZipCode {
             }
         }
         
-        private void ageKLOKNcPLePKgLcTLYed() {
+        private void BuildAddressRowVariants() {
             int ageKt0011 = 0;
             ILI ageKt0012 = null;
             try {
@@ -361,51 +361,51 @@ namespace NetZipCode {
                     this.AddressVariantCount = 0;
                     int rowOffset = (WVKQWO * 1093);
                     this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349307 + rowOffset), 32u);
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     rowOffset = (WVKQWO * 1093);
                     if ((this.WorkingStorage[(19349344 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349346 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349378 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349410 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349442 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349474 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349506 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349538 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349570 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349346 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349378 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349410 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349442 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349474 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349506 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349538 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349570 + rowOffset), 32));
                     }
                     // A 'Y' here stops the row after its primary name and eight alternates.
                     if ((this.WorkingStorage[(19349345 + rowOffset)] == 89)) {
                         continue;
                     }
                     if ((this.WorkingStorage[(19349602 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349603 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349635 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349603 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349635 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19349667 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349668 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349700 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349668 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349700 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19349732 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349733 + rowOffset), 32));
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349765 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349733 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349765 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19349798 + rowOffset)] == 89)) {
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349799 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349799 + rowOffset), 32));
                         // Unlike the first table, this field is already 32 bytes wide and is
                         // copied whole, without padding.
                         this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349831 + rowOffset), 32u);
-                        this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
                     }
                     this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349938 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349946 + rowOffset), 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349978 + rowOffset), 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349946 + rowOffset), 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349978 + rowOffset), 32));
                     this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349866 + rowOffset), 8u);
                     this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349874 + rowOffset), 32));
-                    this.ageKLOKLOOKgLcTLYe(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349906 + rowOffset), 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349874 + rowOffset), 32));
+                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349906 + rowOffset), 32));
                 }
                 return;
             }
@@ -416,7 +416,7 @@ namespace NetZipCode {
             }
         }
         
-        private void ageKLOKLOOKgLcTLYe([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int iQWO, [COBOLDataAttribute("{;82;;32}")] COBOLData WVKgLcKQWO) {
+        private void AddAddressRowVariant([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int iQWO, [COBOLDataAttribute("{;82;;32}")] COBOLData WVKgLcKQWO) {
             int ageKt0013 = 0;
             ILI ageKt0014 = null;
             try {
@@ -428,7 +428,7 @@ namespace NetZipCode {
                     __aILI[12] = ageKt0014;
                 }
                 ageKt0013 = Management.JMP1PLAN(ageKt0014,0);
-                // Blank-first-byte names are skipped, as in ageKWWKLOOKgLcTLYe.
+                // Blank-first-byte names are skipped, as in AddInputRowVariant.
                 if ((WVKgLcKQWO.Block[WVKgLcKQWO.Offset] == 32)) {
                     return;
                 }

@@ -9,7 +9,7 @@ namespace NetZipCode
 	{
 
 	[return: COBOLData("{;8d;;;;17}")]
-	private bool ageKLOKacZNKSNKTO(
+	private bool MatchesThirdSource(
 		[COBOLData("{;82;;5}")]COBOLData item,[COBOLData("{;82;;2}")]COBOLData kind)
 	{
 		int thru = 0;
@@ -209,7 +209,7 @@ namespace NetZipCode
 	}
 
 	[return: COBOLData("{;8d;;;;17}")]
-	private bool ageKLOKacZNKXWKTO(
+	private bool MatchesFourthSource(
 		[COBOLData("{;82;;5}")]COBOLData item,[COBOLData("{;82;;2}")]COBOLData kind)
 	{
 		int thru = 0;
@@ -271,7 +271,7 @@ namespace NetZipCode
 	}
 
 	[return: COBOLData("{;8d;;;;17}")]
-	private bool ageKLOKacZNKROKTO(
+	private bool MatchesFifthSource(
 		[COBOLData("{;82;;5}")]COBOLData item,[COBOLData("{;82;;2}")]COBOLData kind)
 	{
 		int thru = 0;
