@@ -47,7 +47,7 @@ namespace NetZipCode {
                     // byte is uppercased again. So the line keeps a leading capital and everything
                     // after it is lowercase. Swapping the two steps would leave the whole line in
                     // lowercase.
-                    m(WorkingStorage, 19535946, charBuffer, 0);
+                    CopyByte(WorkingStorage, 19535946, charBuffer, 0);
                 }
             }
             finally {
@@ -99,10 +99,10 @@ namespace NetZipCode {
                         MoveBytes(WorkingStorage, 19535562, workBuffer, 0, (uint)64);
                     }
                     else if (WorkingStorage[19534664] == 0x50L /* x"50" */ ) {
-                        // The z call fills the 6 bytes from 19535434 to 19535439. MoveSpaces then handles
-                        // the 58 bytes from 19535440, so together they cover one 64-byte field (6
-                        // + 58 = 64).
-                        z(WorkingStorage, 19535434, 1109413712, 19535438, 132419246116688L);
+                        // The MoveConstant call fills the 6 bytes from 19535434 to 19535439.
+                        // MoveSpaces then handles the 58 bytes from 19535440, so together they
+                        // cover one 64-byte field (6 + 58 = 64).
+                        MoveConstant(WorkingStorage, 19535434, 1109413712, 19535438, 132419246116688L);
                         MoveSpaces(WorkingStorage, 19535440, 58);
                     }
                     else if (WorkingStorage[19534664] == 0x47L /* x"47" */ ) {
@@ -142,9 +142,10 @@ namespace NetZipCode {
                             remaining = remaining - 1;
                         } while (remaining >= 0);
                         // The translated 32-byte copy is compared with the field at 19535370. Only
-                        // when o returns 0 is the field passed through CapitalizeFirstLetter and written
-                        // back. Otherwise the field keeps the lowercasing-free form it had before.
-                        if (o(19535370, 19316184, 31, WorkingStorage, WorkingStorage, 32, 64) == 0) {
+                        // when ComparePadded returns 0 is the field passed through
+                        // CapitalizeFirstLetter and written back. Otherwise the field keeps the
+                        // lowercasing-free form it had before.
+                        if (ComparePadded(19535370, 19316184, 31, WorkingStorage, WorkingStorage, 32, 64) == 0) {
                             segment = new COBOLData(WorkingStorage, 19535370, 64);
                             segment = CapitalizeFirstLetter(segment);
                             System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
@@ -182,11 +183,11 @@ namespace NetZipCode {
                     source = new COBOLData(WorkingStorage, 19534664, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
-                    m(WorkingStorage, 19534664, charBuffer, 0);
+                    CopyByte(WorkingStorage, 19534664, charBuffer, 0);
                     source = new COBOLData(WorkingStorage, 19534665, 1);
                     target = new COBOLData(charBuffer, 8, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
-                    m(WorkingStorage, 19534665, charBuffer, 8);
+                    CopyByte(WorkingStorage, 19534665, charBuffer, 8);
                 }
             }
             finally {
@@ -208,9 +209,10 @@ namespace NetZipCode {
                 entryInfo = __aILI[64] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(64, __LIA);
             entryState = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(entryInfo, 0);
             try {
-                // When s returns 0, the method returns true without calling either check below.
-                // Otherwise both checks must hold, and the second is skipped once the first fails.
-                if (s(
+                // When CompareRange returns 0, the method returns true without calling either
+                // check below. Otherwise both checks must hold, and the second is skipped once
+                // the first fails.
+                if (CompareRange(
                     code.Block, code.Offset,
                     WorkingStorage, 320, code.Offset + 2, 322) == 0)
                     return true;
@@ -241,7 +243,7 @@ namespace NetZipCode {
             try {
                 // This follows the same rule as LoadLWTable, but compares against the bytes at
                 // 1357520 and uses the other pair of checks.
-                if (s(
+                if (CompareRange(
                     code.Block, code.Offset,
                     WorkingStorage, 1357520, code.Offset + 2, 1357522) == 0)
                     return true;
@@ -358,13 +360,13 @@ namespace NetZipCode {
                 }
                 // The length is clipped before each piece is copied, so the joined value never
                 // goes past 32 bytes. Later pieces are cut short rather than overflowing.
-                n(length, length, joined, position, firstPart.Block, firstPart.Offset, 32, 32);
+                MovePadded(length, length, joined, position, firstPart.Block, firstPart.Offset, 32, 32);
                 position = position + length;
                 length = 1;
                 if (position + length > 32) {
                     length = 32 - position;
                 }
-                n(length, length, joined, position, separator.Block, separator.Offset, 32, 32);
+                MovePadded(length, length, joined, position, separator.Block, separator.Offset, 32, 32);
                 position = position + length;
                 length = 0;
 
@@ -384,7 +386,7 @@ namespace NetZipCode {
                 if (position + length > 32) {
                     length = 32 - position;
                 }
-                n(length, length, joined, position, WorkingStorage, 19389832, 32, 32);
+                MovePadded(length, length, joined, position, WorkingStorage, 19389832, 32, 32);
                 position = position + length;
                 // joined was filled by MoveSpaces before anything was copied into it. All 32 bytes written
                 // back are therefore defined, including those past the joined text.

@@ -90,7 +90,7 @@ namespace NetZipCode
                     // 6 bytes, which is two bytes per character.
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 }
                 else
                 {
@@ -116,7 +116,7 @@ namespace NetZipCode
                             {
                                 // The loop continues from the current value of CodeTableIndex and
                                 // does not reset it. The scan stops at the first row whose key
-                                // differs, because h returning nonzero ends the search.
+                                // differs, because CompareRange returning nonzero ends the search.
                                 for (; CodeTableIndex <= CodeTableCount; CodeTableIndex++)
                                 {
                                     // Entries are 173 bytes wide. Entry 3 therefore starts 519
@@ -149,7 +149,7 @@ namespace NetZipCode
                 // found.
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 // If the result field still equals the constant after the lookup, SetReturnCode runs
                 // and Return_Code is derived again from the updated field.
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
@@ -157,7 +157,7 @@ namespace NetZipCode
                     SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 }
             }
             finally
@@ -224,7 +224,7 @@ namespace NetZipCode
                                 for (StateTableIndex = 1; StateTableIndex <= StateTableCount; StateTableIndex++)
                                 {
                                     offset = (StateTableIndex * 173);
-                                    if (i(WorkingStorage, (492359 + offset), WorkingStorage, 19346776, 24, (492383 + offset), 19346800) == 0)
+                                    if (CompareBytes(WorkingStorage, (492359 + offset), WorkingStorage, 19346776, 24) == 0)
                                     {
                                         MoveByte(WorkingStorage, 19536483, 89);
                                         ZipInCityPosition = StateTableIndex;
@@ -289,7 +289,7 @@ namespace NetZipCode
                 {
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 }
                 else if (CityInZipPosition != 0)
                 {
@@ -321,7 +321,7 @@ namespace NetZipCode
                             // Only the first 24 bytes decide whether the names differ. Rows that
                             // differ only in bytes 25 to 28 are treated as the same place and are
                             // skipped.
-                            if ((i(names, 0, names, 32, 24, 24, 56) != 0))
+                            if ((CompareBytes(names, 0, names, 32, 24) != 0))
                             {
                                 found = true;
                                 break;
@@ -346,13 +346,13 @@ namespace NetZipCode
                 }
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 }
             }
             finally
@@ -396,14 +396,14 @@ namespace NetZipCode
                 {
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 }
                 else if (ZipInCityPosition != 0)
                 {
                     for (StateTableIndex = (ZipInCityPosition + 1); StateTableIndex <= StateTableCount; StateTableIndex++)
                     {
                         offset = (StateTableIndex * 173);
-                        if (i(WorkingStorage, (492359 + offset), WorkingStorage, 19346948, 24, (492383 + offset), 19346972) == 0
+                        if (CompareBytes(WorkingStorage, (492359 + offset), WorkingStorage, 19346948, 24) == 0
                             && CompareRange(WorkingStorage, (492347 + offset), WorkingStorage, 19346936, (492351 + offset), 19346940) != 0)
                         {
                             break;
@@ -430,13 +430,13 @@ namespace NetZipCode
                 }
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = g(convertedLength, converted, 0);
+                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
                 }
             }
             finally
@@ -470,7 +470,7 @@ namespace NetZipCode
                 }
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 int offset = (MatchRow * 445);
-                if (s(WorkingStorage, (19390329 + offset), WorkingStorage, 19536459, (19390331 + offset), 19536461) != 0
+                if (CompareRange(WorkingStorage, (19390329 + offset), WorkingStorage, 19536459, (19390331 + offset), 19536461) != 0
                     && cbcxi.CBCAcobimm2(WorkingStorage, (19390329 + offset), 3, 2314885392840523776, 3) != 0)
                 {
                     if (LoadStateTable(new COBOLData(WorkingStorage, (19390327 + offset), 2)))
@@ -480,7 +480,7 @@ namespace NetZipCode
                         for (StateTableIndex = 1; StateTableIndex <= StateTableCount; StateTableIndex++)
                         {
                             int entryOffset = (StateTableIndex * 173);
-                            if (s(WorkingStorage, (19390329 + offset), WorkingStorage, (492447 + entryOffset), (19390331 + offset), (492449 + entryOffset)) == 0)
+                            if (CompareRange(WorkingStorage, (19390329 + offset), WorkingStorage, (492447 + entryOffset), (19390331 + offset), (492449 + entryOffset)) == 0)
                             {
                                 MoveBytes(WorkingStorage, 19536459, WorkingStorage, (492447 + entryOffset), 3);
                                 MoveBytes(WorkingStorage, 19536395, WorkingStorage, (492450 + entryOffset), 25);
@@ -523,18 +523,18 @@ namespace NetZipCode
                 resumeCode = Management.JMP1PLAN(lineInfo, 0);
                 byte[] work = new byte[8];
                 // Byte 48 is '0', so any position that is not overwritten reads as the digit zero.
-                q(WorkingStorage, 19316888, 48, 12);
+                FillBytes(WorkingStorage, 19316888, 48, 12);
                 MoveBytes(WorkingStorage, 19316888, WorkingStorage, 19536139, 5);
                 MoveBytes(WorkingStorage, 19316893, WorkingStorage, 19536203, 4);
                 FillStreetNumberDigits();
                 for (int digit = 1; digit <= 11; digit++)
                 {
-                    t(WorkingStorage, 19316899, WorkingStorage, (19316887 + digit), 19316899, 1, (19316887 + digit), 1, WorkingStorage, 19316899, 1, 19316899, 1, 1, (19316887 + digit), 1, 1, 19316899, 1, 1);
+                    AddDigits(WorkingStorage, 19316899, WorkingStorage, (19316887 + digit), 19316899, 1, (19316887 + digit), 1, WorkingStorage, 19316899, 1, 19316899, 1, 1, (19316887 + digit), 1, 1, 19316899, 1, 1);
                 }
                 // The accumulated value is reduced into the work area, and one digit of it is
                 // written back as the twelfth character.
-                u(12608, 2, 2, 0, WorkingStorage, 19316899, 1, 1, 1, work, 2, 2, 2, 5);
-                v(WorkingStorage, 19316899, work, 3, 1, 19316899, 19316899, 0);
+                SubtractDigitsFromConstant(12608, 2, 2, 0, WorkingStorage, 19316899, 1, 1, 1, work, 2, 2, 2, 5);
+                MoveDigits(WorkingStorage, 19316899, work, 3, 1, 19316899, 19316899, 0);
                 MoveBytes(WorkingStorage, 19535882, WorkingStorage, 19316888, 12);
                 // Clears the 52 bytes after the copied identifier so that no older content follows
                 // it.

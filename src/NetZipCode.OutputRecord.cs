@@ -78,7 +78,7 @@ namespace NetZipCode
                     {
                         int offset = index * 173;
                         if (CompareRange(storage, 1357347 + offset, storage, 19346936, 1357351 + offset, 19346940) == 0
-                            && CompareRangeAlt(storage, 1357352 + offset, storage, 1357402 + offset, 1357356 + offset, 1357406 + offset) == 0)
+                            && CompareRange(storage, 1357352 + offset, storage, 1357402 + offset, 1357356 + offset, 1357406 + offset) == 0)
                         {
                             MoveBytes(storage, 19536267, storage, EntryName(1357347 + offset), 28u);
                             MoveBytes(storage, 19536331, storage, 1357445 + offset, 2u);
@@ -102,7 +102,7 @@ namespace NetZipCode
             StoredCharLength.JMP8STCL(info, new COBOLData(WorkingStorage, offset, length), length, 0u, ref stored);
             Unicode.JMP8CUNI(info, new COBOLData(WorkingStorage, offset, stored), stored, 192u,
                 new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, converted.Length), converted.Length, out convertedLength);
-            return g(convertedLength, converted, 0);
+            return TextFromUnicode(convertedLength, converted, 0);
         }
 
         /// <summary>

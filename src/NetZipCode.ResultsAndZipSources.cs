@@ -138,47 +138,47 @@ namespace NetZipCode
 
                 // Initializes the whole buffer before the pieces are written over it.
                 MoveSpaces(message, 0, 264u);
-                ag(message, 0, 542132570, 4, 9042521607915866L, 6);
+                MoveConstant(message, 0, 542132570, 4, 9042521607915866L, 6);
                 MoveByte(message, 7, 9);
-                ab(message, 8, 8250);
+                MoveInt16(message, 8, 8250);
                 // The 5-byte ZIP goes at offsets 10 to 14. Moving it means shifting every later
                 // offset.
                 MoveBytes(message, 10, zip.Block, zip.Offset, 5u);
                 MoveByte(message, 15, 10);
-                ag(message, 16, 759779920, 20, 23153851624936016L, 22);
+                MoveConstant(message, 16, 759779920, 20, 23153851624936016L, 22);
                 MoveByte(message, 23, 9);
-                ab(message, 24, 8250);
+                MoveInt16(message, 24, 8250);
                 MoveBytes(message, 26, WorkingStorage, 19389936, 32u);
                 MoveByte(message, 58, 10);
-                ag(message, 59, 759517776, 63, 23161505256395344L, 65);
+                MoveConstant(message, 59, 759517776, 63, 23161505256395344L, 65);
                 MoveByte(message, 66, 9);
-                ab(message, 67, 8250);
+                MoveInt16(message, 67, 8250);
                 MoveBytes(message, 69, WorkingStorage, 19389998, 2u);
                 MoveByte(message, 71, 10);
-                ag(message, 72, 760370259, 76, 21745377230345299L, 78);
+                MoveConstant(message, 72, 760370259, 76, 21745377230345299L, 78);
                 MoveByte(message, 79, 9);
-                ab(message, 80, 8250);
+                MoveInt16(message, 80, 8250);
                 // The 32-byte city name goes at offsets 82 to 113.
                 MoveBytes(message, 82, cityName.Block, cityName.Offset, 32u);
                 MoveByte(message, 114, 10);
-                ag(message, 115, 760370259, 119, 24847121007137875L, 121);
+                MoveConstant(message, 115, 760370259, 119, 24847121007137875L, 121);
                 MoveByte(message, 122, 9);
-                ab(message, 123, 8250);
+                MoveInt16(message, 123, 8250);
                 MoveBytes(message, 125, WorkingStorage, 19390032, 4u);
                 MoveByte(message, 129, 10);
-                ag(message, 130, 760501072, 134, 23161505257378640L, 136);
+                MoveConstant(message, 130, 760501072, 134, 23161505257378640L, 136);
                 MoveByte(message, 137, 9);
-                ab(message, 138, 8250);
+                MoveInt16(message, 138, 8250);
                 MoveBytes(message, 140, WorkingStorage, 19390036, 2u);
                 MoveByte(message, 142, 10);
-                ag(message, 143, 759383379, 147, 20076275628721491L, 149);
+                MoveConstant(message, 143, 759383379, 147, 20076275628721491L, 149);
                 MoveByte(message, 150, 9);
-                ab(message, 151, 8250);
+                MoveInt16(message, 151, 8250);
                 MoveBytes(message, 153, WorkingStorage, 19390038, 4u);
                 MoveByte(message, 157, 10);
-                ag(message, 158, 759383379, 162, 23153851624539475L, 164);
+                MoveConstant(message, 158, 759383379, 162, 23153851624539475L, 164);
                 MoveByte(message, 165, 9);
-                ab(message, 166, 8250);
+                MoveInt16(message, 166, 8250);
                 MoveBytes(message, 168, WorkingStorage, 19390042, 32u);
                 MoveByte(message, 200, 10);
                 MoveBytes(message, 201, __LiteralArea, 16, 22u);
@@ -194,7 +194,7 @@ namespace NetZipCode
                 int textLength;
                 Unicode.JMP8CUNI(info, new COBOLData(message, 0, messageLength), messageLength, 192u,
                     new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 528), 528, out textLength);
-                string text = g(textLength, converted, 0);
+                string text = TextFromUnicode(textLength, converted, 0);
 
                 int captionLength = textLength;
                 // The caption is at most 8 bytes and is converted into 16 bytes of the same
@@ -204,7 +204,7 @@ namespace NetZipCode
                 int titleLength;
                 Unicode.JMP8CUNI(info, new COBOLData(caption.Block, caption.Offset, captionLength), captionLength, 192u,
                     new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 16), 16, out titleLength);
-                string title = g(titleLength, converted, 0);
+                string title = TextFromUnicode(titleLength, converted, 0);
 
                 DialogResult result = MessageBox.Show(text, title, Obj_MsgBox_Buttons);
                 // Only Cancel changes state. It writes a fixed value at offset 8 of the shared

@@ -15,7 +15,7 @@ namespace NetZipCode
 
         private void MoveSpaces(byte[] target, int offset, uint length)
         {
-            q(target, offset, 0x20, (int)length);
+            FillBytes(target, offset, 0x20, (int)length);
         }
 
         private void MoveByte(byte[] target, int offset, byte value)
@@ -46,45 +46,30 @@ namespace NetZipCode
             return 0;
         }
 
-        private int CompareRangeAlt(byte[] left, int leftStart, byte[] right, int rightStart, int leftEnd, int rightEnd)
-        {
-            return CompareRange(left, leftStart, right, rightStart, leftEnd, rightEnd);
-        }
-
-        private int s(byte[] left, int leftStart, byte[] right, int rightStart, int leftEnd, int rightEnd)
-        {
-            return CompareRange(left, leftStart, right, rightStart, leftEnd, rightEnd);
-        }
-
         private int CompareBytes(byte[] left, int leftOffset, byte[] right, int rightOffset, int length)
         {
             return CompareRange(left, leftOffset, right, rightOffset, leftOffset + length - 1, rightOffset + length - 1);
         }
 
-        private int i(byte[] left, int leftOffset, byte[] right, int rightOffset, int length, int leftEnd, int rightEnd)
-        {
-            return CompareBytes(left, leftOffset, right, rightOffset, length);
-        }
-
         /// <summary>Compares leftLength bytes with the literal of rightLast + 1 bytes padded with spaces.</summary>
-        private int o(int leftOffset, int rightOffset, int rightLast, byte[] left, byte[] right, int fieldLength, int leftLength)
+        private int ComparePadded(int leftOffset, int rightOffset, int rightLast, byte[] left, byte[] right, int fieldLength, int leftLength)
         {
             return CompareRange(left, leftOffset, right, rightOffset, leftOffset + leftLength - 1, rightOffset + rightLast);
         }
 
         /// <summary>The UTF-16 bytes as a string.</summary>
-        private string g(int length, byte[] bytes, int offset)
+        private string TextFromUnicode(int length, byte[] bytes, int offset)
         {
             return Encoding.Unicode.GetString(bytes, offset, length);
         }
 
-        private void m(byte[] target, int targetOffset, byte[] source, int sourceOffset)
+        private void CopyByte(byte[] target, int targetOffset, byte[] source, int sourceOffset)
         {
             target[targetOffset] = source[sourceOffset];
         }
 
         /// <summary>Moves sourceLength bytes into a part of length bytes, padded with spaces.</summary>
-        private void n(int length, int sourceLength, byte[] target, int targetOffset, byte[] source, int sourceOffset,
+        private void MovePadded(int length, int sourceLength, byte[] target, int targetOffset, byte[] source, int sourceOffset,
             int targetSize, int sourceSize)
         {
             int moved = Math.Min(length, sourceLength);
@@ -92,7 +77,7 @@ namespace NetZipCode
             MoveSpaces(target, targetOffset + moved, (uint)(length - moved));
         }
 
-        private void q(byte[] target, int offset, byte value, int count)
+        private void FillBytes(byte[] target, int offset, byte value, int count)
         {
             for (int k = 0; k < count; k++)
                 target[offset + k] = value;
@@ -114,7 +99,7 @@ namespace NetZipCode
         }
 
         /// <summary>Adds one digit field to another and stores the low digits of the sum.</summary>
-        private void t(byte[] target, int targetOffset, byte[] source, int sourceOffset, int targetStart, int targetLength,
+        private void AddDigits(byte[] target, int targetOffset, byte[] source, int sourceOffset, int targetStart, int targetLength,
             int sourceStart, int sourceLength, byte[] result, int resultOffset, int resultLength, int p12, int p13, int p14,
             int p15, int p16, int p17, int p18, int p19, int p20)
         {
@@ -123,8 +108,9 @@ namespace NetZipCode
         }
 
         /// <summary>Subtracts a digit field from a constant whose digits are the bytes of an int, high first.</summary>
-        private void u(int constant, int constantLength, int p3, int p4, byte[] source, int sourceOffset, int sourceLength,
-            int p8, int p9, byte[] result, int resultOffset, int resultLength, int p13, int p14)
+        private void SubtractDigitsFromConstant(int constant, int constantLength, int p3, int p4, byte[] source,
+            int sourceOffset, int sourceLength, int p8, int p9, byte[] result, int resultOffset, int resultLength,
+            int p13, int p14)
         {
             byte[] digits = new byte[constantLength];
             for (int k = 0; k < constantLength; k++)
@@ -134,7 +120,7 @@ namespace NetZipCode
         }
 
         /// <summary>Moves digits as an unsigned digit field.</summary>
-        private void v(byte[] target, int targetOffset, byte[] source, int sourceOffset, int length, int p6, int p7, int p8)
+        private void MoveDigits(byte[] target, int targetOffset, byte[] source, int sourceOffset, int length, int p6, int p7, int p8)
         {
             StoreNumber(target, targetOffset, length, Number(source, sourceOffset, length));
         }
@@ -142,20 +128,18 @@ namespace NetZipCode
         // The constants below carry their bytes little-endian: the int the first four, the long
         // the whole run from the int's place on.
 
-        private void z(byte[] target, int offset, int first, int restOffset, long all)
+        private void MoveConstant(byte[] target, int offset, int first, int restOffset, long all)
         {
-            MoveInt32(target, offset, first);
-            for (int k = restOffset; k < restOffset + 2; k++)
-                target[k] = (byte)(all >> (8 * (k - offset)));
+            MoveConstant(target, offset, first, restOffset, all, restOffset + 1);
         }
 
-        private void ab(byte[] target, int offset, int value)
+        private void MoveInt16(byte[] target, int offset, int value)
         {
             target[offset] = (byte)value;
             target[offset + 1] = (byte)(value >> 8);
         }
 
-        private void ag(byte[] target, int offset, int first, int restOffset, long all, int last)
+        private void MoveConstant(byte[] target, int offset, int first, int restOffset, long all, int last)
         {
             MoveInt32(target, offset, first);
             for (int k = restOffset; k <= last; k++)

@@ -106,7 +106,7 @@ namespace NetZipCode {
                             // Within the run of equal codes, the first entry whose two 5-byte
                             // ranges compare equal is taken as the match. Its fields overwrite the
                             // result area.
-                            if ((this.CompareRangeAlt(this.WorkingStorage, (1357352 + entryOffset), this.WorkingStorage, (1357402 + entryOffset), (1357356 + entryOffset), (1357406 + entryOffset)) == 0)) {
+                            if ((this.CompareRange(this.WorkingStorage, (1357352 + entryOffset), this.WorkingStorage, (1357402 + entryOffset), (1357356 + entryOffset), (1357406 + entryOffset)) == 0)) {
                                 this.MoveBytes(this.WorkingStorage, 19346776, this.WorkingStorage, (1357359 + entryOffset), 28u);
                                 // 538976288 is 0x20202020, four ASCII spaces. It blanks the 4
                                 // bytes between the copied 28-byte name and the 2-byte field that
@@ -201,7 +201,7 @@ namespace NetZipCode {
                             }
                             // Only the first 5 bytes of the 6-byte WVKacQ take part in the
                             // comparison.
-                            if ((this.CompareRangeAlt(this.WorkingStorage, (1357352 + entryOffset), WVKacQ.Block, WVKacQ.Offset, (1357356 + entryOffset), (WVKacQ.Offset + 4)) == 0)) {
+                            if ((this.CompareRange(this.WorkingStorage, (1357352 + entryOffset), WVKacQ.Block, WVKacQ.Offset, (1357356 + entryOffset), (WVKacQ.Offset + 4)) == 0)) {
                                 return true;
                             }
                             this.CodeTableIndex++;
