@@ -15,21 +15,21 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
 					// The slot table is created on first use by whichever getter runs first, with
 					// 231 entries. Every index used below must stay under 231, and the highest
 					// here is 220, so adding a property with a larger index needs a larger table
 					// in every getter.
-					if (__aILI != null ? (RapidArraysManager = __aILI[191]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[191]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[191]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[191]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[191] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(191, __LIA);
-					// The call with 0 returns a value kept in i. The finally block passes i back
+						lineInfo = __aILI[191] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(191, __LIA);
+					// The call with 0 returns a value kept in saved. The finally block passes it back
 					// only when it is nonzero, so a zero result needs no closing call.
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					// The loop body returns on its first pass, so the loop never repeats. The
 					// value is read from the backing field while the opening call is in effect.
 					while (true)
@@ -39,11 +39,11 @@ namespace NetZipCode
 				}
 				finally
 				{
-					// This runs whether the return succeeds or throws. Keep the i != 0 guard,
-					// because i stays 0 if the table or slot setup throws before the opening call
+					// This runs whether the return succeeds or throws. Keep the saved != 0 guard,
+					// because saved stays 0 if the table or slot setup throws before the opening call
 					// assigns it.
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -58,15 +58,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[155]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[155]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[155]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[155]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[155] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(155, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[155] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(155, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Database_Date_3b4b224;
@@ -74,8 +74,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -92,15 +92,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;3;;4;8:10:0;21}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[178]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[178]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[178]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[178]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[178] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(178, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[178] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(178, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Match_Count_3b4b164;
@@ -108,8 +108,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -124,15 +124,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[219]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[219]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[219]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[219]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[219] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(219, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[219] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(219, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Zip_Longitude_3b4b098;
@@ -140,8 +140,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -156,15 +156,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[218]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[218]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[218]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[218]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[218] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(218, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[218] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(218, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Zip_Latitude_3b4afcc;
@@ -172,8 +172,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -188,15 +188,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[156]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[156]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[156]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[156]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[156] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(156, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[156] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(156, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return DPBC_3b4af00;
@@ -204,8 +204,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -220,15 +220,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[194]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[194]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[194]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[194]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[194] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(194, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[194] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(194, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return State_FIPS_3b4ae34;
@@ -236,8 +236,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -252,15 +252,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[157]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[157]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[157]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[157]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[157] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(157, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[157] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(157, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return County_FIPS_3b4ad68;
@@ -268,8 +268,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -283,15 +283,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[158]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[158]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[158]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[158]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[158] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(158, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[158] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(158, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return County_3b4ac9c;
@@ -299,8 +299,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -315,15 +315,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[187]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[187]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[187]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[187]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[187] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(187, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[187] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(187, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Preferred_State_3b4abd0;
@@ -331,8 +331,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -346,15 +346,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[185]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[185]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[185]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[185]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[185] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(185, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[185] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(185, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Preferred_City_3b4ab04;
@@ -362,8 +362,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -378,15 +378,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[215]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[215]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[215]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[215]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[215] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(215, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[215] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(215, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Zip4_3b4aa38;
@@ -394,8 +394,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -409,15 +409,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[214]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[214]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[214]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[214]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[214] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(214, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[214] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(214, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Zip_3b4a96c;
@@ -425,8 +425,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -440,15 +440,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[192]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[192]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[192]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[192]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[192] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(192, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[192] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(192, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return State_3b4a8a0;
@@ -456,8 +456,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -471,15 +471,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[159]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[159]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[159]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[159]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[159] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(159, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[159] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(159, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return City_3b4a7d4;
@@ -487,8 +487,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -502,15 +502,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[160]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[160]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[160]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[160]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[160] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(160, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[160] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(160, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return CSZ_Out_3b4a708;
@@ -518,8 +518,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -533,15 +533,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[161]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[161]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[161]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[161]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[161] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(161, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[161] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(161, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Congressional_District_3b4a63c;
@@ -549,8 +549,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -565,15 +565,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[220]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[220]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[220]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[220]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[220] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(220, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[220] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(220, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Zip_Type_3b4a570;
@@ -581,8 +581,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -596,15 +596,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[188]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[188]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[188]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[188]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[188] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(188, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[188] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(188, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Pvt_Box_Number_3b4a4a4;
@@ -612,8 +612,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -627,15 +627,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[189]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[189]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[189]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[189]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[189] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(189, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[189] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(189, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Pvt_Box_Type_3b4a3d8;
@@ -643,8 +643,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -659,15 +659,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[162]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[162]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[162]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[162]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[162] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(162, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[162] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(162, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Box_Number_3b4a30c;
@@ -675,8 +675,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -690,15 +690,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[163]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[163]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[163]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[163]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[163] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(163, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[163] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(163, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Box_3b4a240;
@@ -706,8 +706,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -721,15 +721,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[164]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[164]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[164]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[164]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[164] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(164, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[164] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(164, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Box_Type_Number_3b4a174;
@@ -737,8 +737,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -752,15 +752,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[165]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[165]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[165]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[165]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[165] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(165, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[165] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(165, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Box_Type_3b4a0a8;
@@ -768,8 +768,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -783,15 +783,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[211]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[211]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[211]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[211]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[211] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(211, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[211] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(211, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Suite_Number_3b49fa0;
@@ -799,8 +799,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -814,15 +814,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[212]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[212]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[212]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[212]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[212] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(212, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[212] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(212, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Suite_Type_3b49ed4;
@@ -830,8 +830,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}
@@ -845,15 +845,15 @@ namespace NetZipCode
 			[return: global::Fujitsu.COBOL.COBOLDataAttribute("{;8d;;;;17}")]
 			get
 			{
-				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI RapidArraysManager = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
-				int i = default(int);
+				global::Fujitsu.COBOL.Runtime.ProgramControl.ILI lineInfo = default(global::Fujitsu.COBOL.Runtime.ProgramControl.ILI);
+				int saved = default(int);
 				try
 				{
-					if (__aILI != null ? (RapidArraysManager = __aILI[203]) != null : (RapidArraysManager = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[203]) != null)
+					if (__aILI != null ? (lineInfo = __aILI[203]) != null : (lineInfo = (__aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231])[203]) != null)
 						;
 					else
-						RapidArraysManager = __aILI[203] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(203, __LIA);
-					i = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, 0);
+						lineInfo = __aILI[203] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(203, __LIA);
+					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
 						return Street_Post_Dir_3b49e08;
@@ -861,8 +861,8 @@ namespace NetZipCode
 				}
 				finally
 				{
-					if (i != 0)
-						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(RapidArraysManager, i);
+					if (saved != 0)
+						global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, saved);
 				}
 			}
 		}

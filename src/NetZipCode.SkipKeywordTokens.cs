@@ -12,8 +12,8 @@ namespace NetZipCode
     public partial class NetZipCode
     {
 		[return: COBOLData("{;8d;;;;17}")]
-		private bool SkipKeywordTokens([COBOLData( "{;82;;5}" )]COBOLData firstItem
-			,[COBOLData( "{;82;;2}" )]COBOLData secondItem)
+		private bool SkipKeywordTokens([COBOLData( "{;82;;5}" )]COBOLData zip
+			,[COBOLData( "{;82;;2}" )]COBOLData state)
 		{
 			int iRetAddr = 0;
 			ILI iILI = null;

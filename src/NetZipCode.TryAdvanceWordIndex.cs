@@ -6,28 +6,28 @@ namespace NetZipCode
   {
     private bool MatchesWordAt(int position, string text, int length)
     {
-      int er = ((WordIndex + position) * 1093);
-      return (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm(WorkingStorage, (19349307 + er), 32, text, length, @" ", 1, 0x0) == 0);
+      int offset = ((WordIndex + position) * 1093);
+      return (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm(WorkingStorage, (19349307 + offset), 32, text, length, @" ", 1, 0x0) == 0);
     }
 
     [return: global::Fujitsu.COBOL.COBOLData( @"{;8d;;;;17}")]
-    private bool TryAdvanceWordIndex( [global::Fujitsu.COBOL.COBOLData( @"{;82;;5}")] global::Fujitsu.COBOL.COBOLData primary,  [global::Fujitsu.COBOL.COBOLData( @"{;82;;2}")] global::Fujitsu.COBOL.COBOLData secondary)
+    private bool TryAdvanceWordIndex( [global::Fujitsu.COBOL.COBOLData( @"{;82;;5}")] global::Fujitsu.COBOL.COBOLData zip,  [global::Fujitsu.COBOL.COBOLData( @"{;82;;2}")] global::Fujitsu.COBOL.COBOLData state)
     {
-      int eo = 0;
-      global::Fujitsu.COBOL.Runtime.ProgramControl.ILI ep = null;
+      int saved = 0;
+      global::Fujitsu.COBOL.Runtime.ProgramControl.ILI info = null;
       try
       {
         if ((__aILI == null))
         {
           __aILI = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI[231];
         }
-        ep = __aILI[25];
-        if ((ep == null))
+        info = __aILI[25];
+        if ((info == null))
         {
-          ep = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(25, __LIA);
-          __aILI[25] = ep;
+          info = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(25, __LIA);
+          __aILI[25] = info;
         }
-        eo = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(ep, 0);
+        saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(info, 0);
 
         if (MatchesWordAt(0, @"剒", 2) || MatchesWordAt(0, @"呒", 2) || MatchesWordAt(0, @"呒E", 3) ||
             MatchesWordAt(0, @"剒T", 3) || MatchesWordAt(0, @"佒呕", 4) || MatchesWordAt(0, @"佒呕E", 5) ||
@@ -100,9 +100,9 @@ namespace NetZipCode
       }
       finally
       {
-      if ((eo != 0))
+      if ((saved != 0))
       {
-        global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(ep, eo);
+        global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(info, saved);
       }
       }
     }

@@ -8,46 +8,46 @@ namespace NetZipCode {
     public partial class NetZipCode {
         
         [return: COBOLDataAttribute("{;8d;;;;17}")]
-        private bool MatchesSixthSource([COBOLDataAttribute("{;82;;5}")] COBOLData WVKkTa, [COBOLDataAttribute("{;82;;2}")] COBOLData WVKdeLeP) {
+        private bool MatchesSixthSource([COBOLDataAttribute("{;82;;5}")] COBOLData zip, [COBOLDataAttribute("{;82;;2}")] COBOLData state) {
             // Every method here follows the same frame. It takes a slot from a shared table of 231
             // entries, created on first use and then reused, and calls JMP1PLAN with 0 on entry.
             // The finally block calls it again with the returned token, but only when that token
             // is nonzero.
-            int ageKt0001 = 0;
-            ILI ageKt0002 = null;
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0002 = __aILI[27]) == null)) {
-                    ageKt0002 = new ILI(27, __LIA);
-                    __aILI[27] = ageKt0002;
+                if (((info = __aILI[27]) == null)) {
+                    info = new ILI(27, __LIA);
+                    __aILI[27] = info;
                 }
                 // If this call returns 0, the finally block skips the second call, so the leave
                 // call is only ever paired with a nonzero token.
-                ageKt0001 = Management.JMP1PLAN(ageKt0002,0);
+                saved = Management.JMP1PLAN(info,0);
                 return true;
             }
             finally {
-                if ((ageKt0001 != 0)) {
-                    Management.JMP1PLAN(ageKt0002,ageKt0001);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
         
         [return: COBOLDataAttribute("{;8d;;;;17}")]
         private bool FindInputZipCode() {
-            int ageKt0003 = 0;
-            ILI ageKt0004 = null;
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0004 = __aILI[91]) == null)) {
-                    ageKt0004 = new ILI(91, __LIA);
-                    __aILI[91] = ageKt0004;
+                if (((info = __aILI[91]) == null)) {
+                    info = new ILI(91, __LIA);
+                    __aILI[91] = info;
                 }
-                ageKt0003 = Management.JMP1PLAN(ageKt0004,0);
+                saved = Management.JMP1PLAN(info,0);
                 // Zero here means no saved entry. The fallback at the end of the method tests for
                 // a value above zero, so it must be cleared before the search.
                 this.LocatedCodeEntry = 0;
@@ -162,30 +162,30 @@ namespace NetZipCode {
                 return false;
             }
             finally {
-                if ((ageKt0003 != 0)) {
-                    Management.JMP1PLAN(ageKt0004,ageKt0003);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
         
         [return: COBOLDataAttribute("{;8d;;;;17}")]
-        private bool FindCityKeyEntry([COBOLDataAttribute("{;c0;;5{;82;;3}{;82;3;2}}")] COBOLData WVKkTa, [COBOLDataAttribute("{;82;;6}")] COBOLData WVKacQ) {
-            int ageKt0005 = 0;
-            ILI ageKt0006 = null;
+        private bool FindCityKeyEntry([COBOLDataAttribute("{;c0;;5{;82;;3}{;82;3;2}}")] COBOLData zip, [COBOLDataAttribute("{;82;;6}")] COBOLData cityKey) {
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0006 = __aILI[71]) == null)) {
-                    ageKt0006 = new ILI(71, __LIA);
-                    __aILI[71] = ageKt0006;
+                if (((info = __aILI[71]) == null)) {
+                    info = new ILI(71, __LIA);
+                    __aILI[71] = info;
                 }
-                ageKt0005 = Management.JMP1PLAN(ageKt0006,0);
+                saved = Management.JMP1PLAN(info,0);
                 // Only the first 3 bytes are checked before the 5-byte lookup, the same two-step
                 // order as in FindInputZipCode.
-                COBOLData item = new COBOLData(WVKkTa.Block, WVKkTa.Offset, 3);
+                COBOLData item = new COBOLData(zip.Block, zip.Offset, 3);
                 if (this.LoadCodeTable(item)) {
-                    item = new COBOLData(WVKkTa.Block, WVKkTa.Offset, 5);
+                    item = new COBOLData(zip.Block, zip.Offset, 5);
                     if (this.FindCodeEntry(item)) {
                         // This continues from the shared current index and advances it in place.
                         // After a call, CodeTableIndex points at the matching entry, or just past
@@ -194,14 +194,14 @@ namespace NetZipCode {
                             int entryOffset = (this.CodeTableIndex * 173);
                             // States are 445 bytes apart. The 5-byte code each entry is compared
                             // against comes from the row picked by MatchRow, not from the
-                            // WVKkTa argument.
+                            // zip argument.
                             int stateOffset = (this.MatchRow * 445);
                             if ((this.CompareRange(this.WorkingStorage, (1357347 + entryOffset), this.WorkingStorage, (19390195 + stateOffset), (1357351 + entryOffset), (19390199 + stateOffset)) != 0)) {
                                 break;
                             }
-                            // Only the first 5 bytes of the 6-byte WVKacQ take part in the
+                            // Only the first 5 bytes of the 6-byte cityKey take part in the
                             // comparison.
-                            if ((this.CompareRange(this.WorkingStorage, (1357352 + entryOffset), WVKacQ.Block, WVKacQ.Offset, (1357356 + entryOffset), (WVKacQ.Offset + 4)) == 0)) {
+                            if ((this.CompareRange(this.WorkingStorage, (1357352 + entryOffset), cityKey.Block, cityKey.Offset, (1357356 + entryOffset), (cityKey.Offset + 4)) == 0)) {
                                 return true;
                             }
                             this.CodeTableIndex++;
@@ -211,41 +211,41 @@ namespace NetZipCode {
                 return false;
             }
             finally {
-                if ((ageKt0005 != 0)) {
-                    Management.JMP1PLAN(ageKt0006,ageKt0005);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
         
         private void BuildInputRowVariants() {
-            int ageKt0007 = 0;
-            ILI ageKt0008 = null;
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0008 = __aILI[85]) == null)) {
-                    ageKt0008 = new ILI(85, __LIA);
-                    __aILI[85] = ageKt0008;
+                if (((info = __aILI[85]) == null)) {
+                    info = new ILI(85, __LIA);
+                    __aILI[85] = info;
                 }
-                ageKt0007 = Management.JMP1PLAN(ageKt0008,0);
-                int WVKQWO;
-                byte[] WVKgLcKQWO = new byte[32];
+                saved = Management.JMP1PLAN(info,0);
+                int row;
+                byte[] name = new byte[32];
                 // Builds each row's list of distinct names, up to 8 per row. The count is reset
                 // per row, so names never carry over between rows.
-                for (WVKQWO = 1; (WVKQWO <= this.InputRowCount); WVKQWO++) {
+                for (row = 1; (row <= this.InputRowCount); row++) {
                     this.InputVariantCount = 0;
-                    int rowOffset = (WVKQWO * 807);
-                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19316905 + rowOffset), 32u);
+                    int rowOffset = (row * 807);
+                    this.MoveBytes(name, 0, this.WorkingStorage, (19316905 + rowOffset), 32u);
                     // The row index goes in by reference, so each later offset is recomputed from
                     // it rather than reused from before the call.
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    rowOffset = (WVKQWO * 807);
+                    this.AddInputRowVariant(ref row, new COBOLData(name, 0, 32));
+                    rowOffset = (row * 807);
                     if ((this.WorkingStorage[(19316941 + rowOffset)] == 89)) {
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316943 + rowOffset), 32));
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19316975 + rowOffset), 32));
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317007 + rowOffset), 32));
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317039 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19316943 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19316975 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317007 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317039 + rowOffset), 32));
                     }
                     // A 'Y' here skips every remaining source for this row. Only the primary name
                     // and the four alternates above are kept.
@@ -253,72 +253,72 @@ namespace NetZipCode {
                         continue;
                     }
                     if ((this.WorkingStorage[(19317071 + rowOffset)] == 89)) {
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317072 + rowOffset), 32));
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317104 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317072 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317104 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19317136 + rowOffset)] == 89)) {
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317137 + rowOffset), 32));
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317169 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317137 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317169 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19317201 + rowOffset)] == 89)) {
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317202 + rowOffset), 32));
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317234 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317202 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317234 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19317267 + rowOffset)] == 89)) {
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317268 + rowOffset), 32));
+                        this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317268 + rowOffset), 32));
                         // This 2-byte field is space-padded to 32 bytes so the whole-slot compare
                         // in the dedupe step can match it against other entries.
-                        this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317300 + rowOffset), 2u);
-                        this.MoveSpaces(WVKgLcKQWO, 2, 30u);
-                        this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                        this.MoveBytes(name, 0, this.WorkingStorage, (19317300 + rowOffset), 2u);
+                        this.MoveSpaces(name, 2, 30u);
+                        this.AddInputRowVariant(ref row, new COBOLData(name, 0, 32));
                     }
                     // The 8-byte fields are padded the same way. Without the 24 trailing spaces,
                     // stale bytes from the previous use of the buffer would defeat duplicate
                     // detection.
-                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317378 + rowOffset), 8u);
-                    this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317386 + rowOffset), 32));
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317418 + rowOffset), 32));
-                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19317306 + rowOffset), 8u);
-                    this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317314 + rowOffset), 32));
-                    this.AddInputRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19317346 + rowOffset), 32));
+                    this.MoveBytes(name, 0, this.WorkingStorage, (19317378 + rowOffset), 8u);
+                    this.MoveSpaces(name, 8, 24u);
+                    this.AddInputRowVariant(ref row, new COBOLData(name, 0, 32));
+                    this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317386 + rowOffset), 32));
+                    this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317418 + rowOffset), 32));
+                    this.MoveBytes(name, 0, this.WorkingStorage, (19317306 + rowOffset), 8u);
+                    this.MoveSpaces(name, 8, 24u);
+                    this.AddInputRowVariant(ref row, new COBOLData(name, 0, 32));
+                    this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317314 + rowOffset), 32));
+                    this.AddInputRowVariant(ref row, new COBOLData(this.WorkingStorage, (19317346 + rowOffset), 32));
                 }
                 return;
             }
             finally {
-                if ((ageKt0007 != 0)) {
-                    Management.JMP1PLAN(ageKt0008,ageKt0007);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
         
-        private void AddInputRowVariant([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int iQWO, [COBOLDataAttribute("{;82;;32}")] COBOLData WVKgLcKQWO) {
-            int ageKt0009 = 0;
-            ILI ageKt0010 = null;
+        private void AddInputRowVariant([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int row, [COBOLDataAttribute("{;82;;32}")] COBOLData name) {
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0010 = __aILI[83]) == null)) {
-                    ageKt0010 = new ILI(83, __LIA);
-                    __aILI[83] = ageKt0010;
+                if (((info = __aILI[83]) == null)) {
+                    info = new ILI(83, __LIA);
+                    __aILI[83] = info;
                 }
-                ageKt0009 = Management.JMP1PLAN(ageKt0010,0);
+                saved = Management.JMP1PLAN(info,0);
                 // A name whose first byte is a space counts as empty and is never stored. A value
                 // with leading spaces is therefore dropped too.
-                if ((WVKgLcKQWO.Block[WVKgLcKQWO.Offset] == 32)) {
+                if ((name.Block[name.Offset] == 32)) {
                     return;
                 }
-                int WVKQWO;
+                int slot;
                 // Duplicates are detected by an exact 32-byte compare against slots 1 up to the
                 // current count, so trailing-space differences make two entries distinct.
-                for (WVKQWO = 1; (WVKQWO <= this.InputVariantCount); WVKQWO++) {
-                    if ((this.CompareBytes(WVKgLcKQWO.Block, WVKgLcKQWO.Offset, this.WorkingStorage, (19317424 
-                                    + ((WVKQWO * 32) 
-                                    + (iQWO * 807))), 32) == 0)) {
+                for (slot = 1; (slot <= this.InputVariantCount); slot++) {
+                    if ((this.CompareBytes(name.Block, name.Offset, this.WorkingStorage, (19317424 
+                                    + ((slot * 32) 
+                                    + (row * 807))), 32) == 0)) {
                         return;
                     }
                 }
@@ -330,113 +330,113 @@ namespace NetZipCode {
                     // goes to 19317424 + 96 + 1614.
                     this.MoveBytes(this.WorkingStorage, (19317424 
                                     + ((this.InputVariantCount * 32) 
-                                    + (iQWO * 807))), WVKgLcKQWO.Block, WVKgLcKQWO.Offset, 32u);
+                                    + (row * 807))), name.Block, name.Offset, 32u);
                 }
                 return;
             }
             finally {
-                if ((ageKt0009 != 0)) {
-                    Management.JMP1PLAN(ageKt0010,ageKt0009);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
         
         private void BuildAddressRowVariants() {
-            int ageKt0011 = 0;
-            ILI ageKt0012 = null;
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0012 = __aILI[14]) == null)) {
-                    ageKt0012 = new ILI(14, __LIA);
-                    __aILI[14] = ageKt0012;
+                if (((info = __aILI[14]) == null)) {
+                    info = new ILI(14, __LIA);
+                    __aILI[14] = info;
                 }
-                ageKt0011 = Management.JMP1PLAN(ageKt0012,0);
-                int WVKQWO;
-                byte[] WVKgLcKQWO = new byte[32];
+                saved = Management.JMP1PLAN(info,0);
+                int row;
+                byte[] name = new byte[32];
                 // Same list building for the second table, whose rows are 1093 bytes apart and
                 // whose lists hold up to 12 names.
-                for (WVKQWO = 1; (WVKQWO <= this.AddressRowCount); WVKQWO++) {
+                for (row = 1; (row <= this.AddressRowCount); row++) {
                     this.AddressVariantCount = 0;
-                    int rowOffset = (WVKQWO * 1093);
-                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349307 + rowOffset), 32u);
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    rowOffset = (WVKQWO * 1093);
+                    int rowOffset = (row * 1093);
+                    this.MoveBytes(name, 0, this.WorkingStorage, (19349307 + rowOffset), 32u);
+                    this.AddAddressRowVariant(ref row, new COBOLData(name, 0, 32));
+                    rowOffset = (row * 1093);
                     if ((this.WorkingStorage[(19349344 + rowOffset)] == 89)) {
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349346 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349378 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349410 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349442 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349474 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349506 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349538 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349570 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349346 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349378 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349410 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349442 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349474 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349506 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349538 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349570 + rowOffset), 32));
                     }
                     // A 'Y' here stops the row after its primary name and eight alternates.
                     if ((this.WorkingStorage[(19349345 + rowOffset)] == 89)) {
                         continue;
                     }
                     if ((this.WorkingStorage[(19349602 + rowOffset)] == 89)) {
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349603 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349635 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349603 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349635 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19349667 + rowOffset)] == 89)) {
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349668 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349700 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349668 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349700 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19349732 + rowOffset)] == 89)) {
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349733 + rowOffset), 32));
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349765 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349733 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349765 + rowOffset), 32));
                     }
                     if ((this.WorkingStorage[(19349798 + rowOffset)] == 89)) {
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349799 + rowOffset), 32));
+                        this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349799 + rowOffset), 32));
                         // Unlike the first table, this field is already 32 bytes wide and is
                         // copied whole, without padding.
-                        this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349831 + rowOffset), 32u);
-                        this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
+                        this.MoveBytes(name, 0, this.WorkingStorage, (19349831 + rowOffset), 32u);
+                        this.AddAddressRowVariant(ref row, new COBOLData(name, 0, 32));
                     }
-                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349938 + rowOffset), 8u);
-                    this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349946 + rowOffset), 32));
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349978 + rowOffset), 32));
-                    this.MoveBytes(WVKgLcKQWO, 0, this.WorkingStorage, (19349866 + rowOffset), 8u);
-                    this.MoveSpaces(WVKgLcKQWO, 8, 24u);
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(WVKgLcKQWO, 0, 32));
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349874 + rowOffset), 32));
-                    this.AddAddressRowVariant(ref WVKQWO, new COBOLData(this.WorkingStorage, (19349906 + rowOffset), 32));
+                    this.MoveBytes(name, 0, this.WorkingStorage, (19349938 + rowOffset), 8u);
+                    this.MoveSpaces(name, 8, 24u);
+                    this.AddAddressRowVariant(ref row, new COBOLData(name, 0, 32));
+                    this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349946 + rowOffset), 32));
+                    this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349978 + rowOffset), 32));
+                    this.MoveBytes(name, 0, this.WorkingStorage, (19349866 + rowOffset), 8u);
+                    this.MoveSpaces(name, 8, 24u);
+                    this.AddAddressRowVariant(ref row, new COBOLData(name, 0, 32));
+                    this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349874 + rowOffset), 32));
+                    this.AddAddressRowVariant(ref row, new COBOLData(this.WorkingStorage, (19349906 + rowOffset), 32));
                 }
                 return;
             }
             finally {
-                if ((ageKt0011 != 0)) {
-                    Management.JMP1PLAN(ageKt0012,ageKt0011);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
         
-        private void AddAddressRowVariant([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int iQWO, [COBOLDataAttribute("{;82;;32}")] COBOLData WVKgLcKQWO) {
-            int ageKt0013 = 0;
-            ILI ageKt0014 = null;
+        private void AddAddressRowVariant([COBOLDataAttribute("{;3;;4;8:10:0;21}")] ref int row, [COBOLDataAttribute("{;82;;32}")] COBOLData name) {
+            int saved = 0;
+            ILI info = null;
             try {
                 if ((__aILI == null)) {
                     __aILI = new ILI[231];
                 }
-                if (((ageKt0014 = __aILI[12]) == null)) {
-                    ageKt0014 = new ILI(12, __LIA);
-                    __aILI[12] = ageKt0014;
+                if (((info = __aILI[12]) == null)) {
+                    info = new ILI(12, __LIA);
+                    __aILI[12] = info;
                 }
-                ageKt0013 = Management.JMP1PLAN(ageKt0014,0);
+                saved = Management.JMP1PLAN(info,0);
                 // Blank-first-byte names are skipped, as in AddInputRowVariant.
-                if ((WVKgLcKQWO.Block[WVKgLcKQWO.Offset] == 32)) {
+                if ((name.Block[name.Offset] == 32)) {
                     return;
                 }
-                int WVKQWO;
-                for (WVKQWO = 1; (WVKQWO <= this.AddressVariantCount); WVKQWO++) {
-                    if ((this.CompareBytes(WVKgLcKQWO.Block, WVKgLcKQWO.Offset, this.WorkingStorage, (19349984 
-                                    + ((WVKQWO * 32) 
-                                    + (iQWO * 1093))), 32) == 0)) {
+                int slot;
+                for (slot = 1; (slot <= this.AddressVariantCount); slot++) {
+                    if ((this.CompareBytes(name.Block, name.Offset, this.WorkingStorage, (19349984 
+                                    + ((slot * 32) 
+                                    + (row * 1093))), 32) == 0)) {
                         return;
                     }
                 }
@@ -446,13 +446,13 @@ namespace NetZipCode {
                     this.AddressVariantCount = (1 + this.AddressVariantCount);
                     this.MoveBytes(this.WorkingStorage, (19349984 
                                     + ((this.AddressVariantCount * 32) 
-                                    + (iQWO * 1093))), WVKgLcKQWO.Block, WVKgLcKQWO.Offset, 32u);
+                                    + (row * 1093))), name.Block, name.Offset, 32u);
                 }
                 return;
             }
             finally {
-                if ((ageKt0013 != 0)) {
-                    Management.JMP1PLAN(ageKt0014,ageKt0013);
+                if ((saved != 0)) {
+                    Management.JMP1PLAN(info,saved);
                 }
             }
         }
@@ -461,23 +461,23 @@ namespace NetZipCode {
         public virtual bool Cross_State_Match {
             [return: COBOLDataAttribute("{;8d;;;;17}")]
             get {
-                int ageKt0015 = 0;
-                ILI ageKt0016 = null;
+                int saved = 0;
+                ILI info = null;
                 try {
                     if ((__aILI == null)) {
                         __aILI = new ILI[231];
                     }
-                    if (((ageKt0016 = __aILI[147]) == null)) {
-                        ageKt0016 = new ILI(147, __LIA);
-                        __aILI[147] = ageKt0016;
+                    if (((info = __aILI[147]) == null)) {
+                        info = new ILI(147, __LIA);
+                        __aILI[147] = info;
                     }
-                    ageKt0015 = Management.JMP1PLAN(ageKt0016,0);
+                    saved = Management.JMP1PLAN(info,0);
                     // Returns the stored field as is. This getter never recomputes it.
                     return this.Cross_State_Match_3b4c8a0;
                 }
                 finally {
-                    if ((ageKt0015 != 0)) {
-                        Management.JMP1PLAN(ageKt0016,ageKt0015);
+                    if ((saved != 0)) {
+                        Management.JMP1PLAN(info,saved);
                     }
                 }
             }

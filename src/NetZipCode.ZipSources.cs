@@ -10,22 +10,22 @@ namespace NetZipCode
 
 	[return: COBOLData("{;8d;;;;17}")]
 	private bool MatchesThirdSource(
-		[COBOLData("{;82;;5}")]COBOLData item,[COBOLData("{;82;;2}")]COBOLData kind)
+		[COBOLData("{;82;;5}")]COBOLData zip,[COBOLData("{;82;;2}")]COBOLData state)
 	{
-		int thru = 0;
-		ILI CalledFrom = null;
+		int saved = 0;
+		ILI info = null;
 		try
 		{
 			if (NetZipCode.__aILI == null)
 			{
 				NetZipCode.__aILI = new ILI[231];
 			}
-			if ((CalledFrom = __aILI[18]) == null)
+			if ((info = __aILI[18]) == null)
 			{
-				CalledFrom = new ILI(18, __LIA);
-				__aILI[18] = CalledFrom;
+				info = new ILI(18, __LIA);
+				__aILI[18] = info;
 			}
-			thru = Management.JMP1PLAN(CalledFrom, 0);
+			saved = Management.JMP1PLAN(info, 0);
 			int offset = WordIndex * 1093;
 			if (OmeLib.cbcxi.CBCCcobimm(WorkingStorage
 				,19349307 + offset
@@ -200,35 +200,34 @@ namespace NetZipCode
 			}
 			return (false);
 		}finally {
-			ILI tmpILI = CalledFrom;
-			if (thru != 0)
+			if (saved != 0)
 			{
-				Management.JMP1PLAN(tmpILI, thru);
+				Management.JMP1PLAN(info, saved);
 			}
 		}
 	}
 
 	[return: COBOLData("{;8d;;;;17}")]
 	private bool MatchesFourthSource(
-		[COBOLData("{;82;;5}")]COBOLData item,[COBOLData("{;82;;2}")]COBOLData kind)
+		[COBOLData("{;82;;5}")]COBOLData zip,[COBOLData("{;82;;2}")]COBOLData state)
 	{
-		int thru = 0;
-		ILI CalledFrom = null;
+		int saved = 0;
+		ILI info = null;
 		try
 		{
 			if (NetZipCode.__aILI == null)
 			{
 				NetZipCode.__aILI = new ILI[231];
 			}
-			if ((CalledFrom = __aILI[21]) == null)
+			if ((info = __aILI[21]) == null)
 			{
-				CalledFrom = new ILI(21, __LIA);
-				__aILI[21] = CalledFrom;
+				info = new ILI(21, __LIA);
+				__aILI[21] = info;
 			}
-			thru = Management.JMP1PLAN(CalledFrom, 0);
-			if ((kind.Block[kind.Offset] << 8 | kind.Block[kind.Offset + 1]) != ('A' << 8 | 'A')
-				&& (kind.Block[kind.Offset] << 8 | kind.Block[kind.Offset + 1]) != ('A' << 8 | 'E')
-				&& (kind.Block[kind.Offset] << 8 | kind.Block[kind.Offset + 1]) != ('A' << 8 | 'P'))
+			saved = Management.JMP1PLAN(info, 0);
+			if ((state.Block[state.Offset] << 8 | state.Block[state.Offset + 1]) != ('A' << 8 | 'A')
+				&& (state.Block[state.Offset] << 8 | state.Block[state.Offset + 1]) != ('A' << 8 | 'E')
+				&& (state.Block[state.Offset] << 8 | state.Block[state.Offset + 1]) != ('A' << 8 | 'P'))
 			{
 				return (false);
 			}
@@ -262,32 +261,31 @@ namespace NetZipCode
 				,1) == 0);
 		}
 		finally {
-			ILI tmpILI = CalledFrom;
-			if (thru != 0)
+			if (saved != 0)
 			{
-				Management.JMP1PLAN(tmpILI, thru);
+				Management.JMP1PLAN(info, saved);
 			}
 		}
 	}
 
 	[return: COBOLData("{;8d;;;;17}")]
 	private bool MatchesFifthSource(
-		[COBOLData("{;82;;5}")]COBOLData item,[COBOLData("{;82;;2}")]COBOLData kind)
+		[COBOLData("{;82;;5}")]COBOLData zip,[COBOLData("{;82;;2}")]COBOLData state)
 	{
-		int thru = 0;
-		ILI CalledFrom = null;
+		int saved = 0;
+		ILI info = null;
 		try
 		{
 			if (NetZipCode.__aILI == null)
 			{
 				NetZipCode.__aILI = new ILI[231];
 			}
-			if ((CalledFrom = __aILI[16]) == null)
+			if ((info = __aILI[16]) == null)
 			{
-				CalledFrom = new ILI(16, __LIA);
-				__aILI[16] = CalledFrom;
+				info = new ILI(16, __LIA);
+				__aILI[16] = info;
 			}
-			thru = Management.JMP1PLAN(CalledFrom, 0);
+			saved = Management.JMP1PLAN(info, 0);
 			int offset = WordIndex * 1093;
 			if (AddressRowCount == 1)
 			{
@@ -407,10 +405,9 @@ namespace NetZipCode
 			return (false);
 		}
 		finally {
-			ILI tmpILI = CalledFrom;
-			if (thru != 0)
+			if (saved != 0)
 			{
-				Management.JMP1PLAN(tmpILI, thru);
+				Management.JMP1PLAN(info, saved);
 			}
 		}
 	}
