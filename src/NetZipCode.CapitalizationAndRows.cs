@@ -24,22 +24,22 @@ namespace NetZipCode {
                 if (WorkingStorage[19534324] == 0x4DL /* x"4D" */ ) {
                     COBOLData segment = new COBOLData(WorkingStorage, 19536011, 64);
                     segment = CapitalizeCityStateZipField(segment);
-                    System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    MoveBytes(WorkingStorage, 19536011, workBuffer, 0, (uint)64);
+                    System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                    MoveBytes(WorkingStorage, 19536011, workBuffer, 0, 64);
                     segment = new COBOLData(WorkingStorage, 19536267, 64);
                     segment = CapitalizeCityStateZipField(segment);
-                    System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    MoveBytes(WorkingStorage, 19536267, workBuffer, 0, (uint)64);
+                    System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                    MoveBytes(WorkingStorage, 19536267, workBuffer, 0, 64);
                     segment = new COBOLData(WorkingStorage, 19536395, 64);
                     segment = CapitalizeCityStateZipField(segment);
-                    System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                    MoveBytes(WorkingStorage, 19536395, workBuffer, 0, (uint)64);
+                    System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                    MoveBytes(WorkingStorage, 19536395, workBuffer, 0, 64);
                 }
                 else if (WorkingStorage[19534324] == 0x4CL /* x"4C" */ ) {
                     COBOLData source = new COBOLData(WorkingStorage, 19535946, 535);
                     COBOLData target = new COBOLData(workBuffer, 0, 535);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 535, target);
-                    MoveBytes(WorkingStorage, 19535946, workBuffer, 0, (uint)535);
+                    MoveBytes(WorkingStorage, 19535946, workBuffer, 0, 535);
                     source = new COBOLData(WorkingStorage, 19535946, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
@@ -77,26 +77,26 @@ namespace NetZipCode {
                     if (WorkingStorage[19534666] != 0x20 /* x"20" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19534666, 64);
                         segment = CapitalizeAddressField(segment);
-                        System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(WorkingStorage, 19534666, workBuffer, 0, (uint)64);
+                        System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                        MoveBytes(WorkingStorage, 19534666, workBuffer, 0, 64);
                     }
                     if (WorkingStorage[19534730] != 0x20 /* x"20" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19534730, 64);
                         segment = CapitalizeAddressField(segment);
-                        System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(WorkingStorage, 19534730, workBuffer, 0, (uint)64);
+                        System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                        MoveBytes(WorkingStorage, 19534730, workBuffer, 0, 64);
                     }
                     if (WorkingStorage[19534664] == 0x4DL /* x"4D" */ || 
                         WorkingStorage[19534664] == 0x52L /* x"52" */ || 
                         WorkingStorage[19534664] == 0x48L /* x"48" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19535434, 64);
                         segment = CapitalizeTypedAddressField(segment);
-                        System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(WorkingStorage, 19535434, workBuffer, 0, (uint)64);
+                        System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                        MoveBytes(WorkingStorage, 19535434, workBuffer, 0, 64);
                         segment = new COBOLData(WorkingStorage, 19535562, 64);
                         segment = CapitalizeTypedAddressField(segment);
-                        System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(WorkingStorage, 19535562, workBuffer, 0, (uint)64);
+                        System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                        MoveBytes(WorkingStorage, 19535562, workBuffer, 0, 64);
                     }
                     else if (WorkingStorage[19534664] == 0x50L /* x"50" */ ) {
                         // The MoveConstant call fills the 6 bytes from 19535434 to 19535439.
@@ -108,28 +108,28 @@ namespace NetZipCode {
                     else if (WorkingStorage[19534664] == 0x47L /* x"47" */ ) {
                         // The 16 literal bytes plus the 48 bytes handled by MoveSpaces from 19535130 make
                         // up the full 64-byte field at 19535114 (16 + 48 = 64).
-                        MoveBytes(WorkingStorage, 19535114, __LiteralArea, 1885, (uint)16);
+                        MoveBytes(WorkingStorage, 19535114, __LiteralArea, 1885, 16);
                         MoveSpaces(WorkingStorage, 19535130, 48);
                     }
                     else if (WorkingStorage[19534664] == 0x53L /* x"53" */ ) {
                         COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);
                         segment = CapitalizeAddressField(segment);
-                        System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(WorkingStorage, 19535114, workBuffer, 0, (uint)64);
+                        System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                        MoveBytes(WorkingStorage, 19535114, workBuffer, 0, 64);
                         COBOLData source = new COBOLData(WorkingStorage, 19535179, 63);
                         COBOLData target = new COBOLData(workBuffer, 0, 63);
                         global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 63, target);
-                        MoveBytes(WorkingStorage, 19535179, workBuffer, 0, (uint)63);
+                        MoveBytes(WorkingStorage, 19535179, workBuffer, 0, 63);
                         source = new COBOLData(WorkingStorage, 19535307, 63);
                         target = new COBOLData(workBuffer, 0, 63);
                         global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 63, target);
-                        MoveBytes(WorkingStorage, 19535307, workBuffer, 0, (uint)63);
+                        MoveBytes(WorkingStorage, 19535307, workBuffer, 0, 63);
                         MoveBytes(WorkingStorage, 19316184, WorkingStorage, 19535370, 32);
                         // workBuffer is reused here as a 256-byte translation table. This is only
                         // possible because the lowercase copies above are already written back;
                         // moving this earlier would overwrite data still waiting in the buffer.
                         global::Fujitsu.COBOL.Runtime.OmeLib.settrt.SETTRTcopyopd4(workBuffer, 0, 256, __ConvTable, 0, 4);
-                        global::Fujitsu.COBOL.Runtime.OmeLib.settrt.SETTRTimmopd3(workBuffer, 0, 256, __LiteralArea, 1265, 10, " ", 1, (ulong)10, (ulong)1);
+                        global::Fujitsu.COBOL.Runtime.OmeLib.settrt.SETTRTimmopd3(workBuffer, 0, 256, __LiteralArea, 1265, 10, " ", 1, 10, 1);
                         int remaining = 31;
                         int position = 19316184;
                         // This is a do-while that runs until remaining drops below zero, so it
@@ -148,27 +148,27 @@ namespace NetZipCode {
                         if (ComparePadded(19535370, 19316184, 31, WorkingStorage, WorkingStorage, 32, 64) == 0) {
                             segment = new COBOLData(WorkingStorage, 19535370, 64);
                             segment = CapitalizeFirstLetter(segment);
-                            System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                            MoveBytes(WorkingStorage, 19535370, workBuffer, 0, (uint)64);
+                            System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                            MoveBytes(WorkingStorage, 19535370, workBuffer, 0, 64);
                         }
                     }
 
                     {
                         COBOLData segment = new COBOLData(WorkingStorage, 19536395, 64);
                         segment = CapitalizeAddressField(segment);
-                        System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                        MoveBytes(WorkingStorage, 19536395, workBuffer, 0, (uint)64);
+                        System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                        MoveBytes(WorkingStorage, 19536395, workBuffer, 0, 64);
                     }
 
                     // The && stops early, so CBCAcobimm2 is only called when the type byte
                     // matches. The field at 19535114 may then go through CapitalizeAddressField a second time,
                     // after the type-specific handling above.
                     if (WorkingStorage[19534664] == 0x4DL /* x"4D" */ &&
-                        global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm2(WorkingStorage, 19535114, 3, (ulong)6148349175755964416, 3) == 0) {
+                        global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm2(WorkingStorage, 19535114, 3, 6148349175755964416, 3) == 0) {
                             COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);
                             segment = CapitalizeAddressField(segment);
-                            System.Buffer.BlockCopy((System.Array)segment.Block, segment.Offset, (System.Array)workBuffer, 0, 64);
-                            MoveBytes(WorkingStorage, 19535114, workBuffer, 0, (uint)64);
+                            System.Buffer.BlockCopy(segment.Block, segment.Offset, workBuffer, 0, 64);
+                            MoveBytes(WorkingStorage, 19535114, workBuffer, 0, 64);
                     }
                 }
                 else if (WorkingStorage[19534324] == 0x4CL /* x"4C" */ ) {
@@ -179,7 +179,7 @@ namespace NetZipCode {
                     COBOLData source = new COBOLData(WorkingStorage, 19534664, 1282);
                     COBOLData target = new COBOLData(workBuffer, 0, 1282);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.LowerCase.JMP8LCAS(entryInfo, source, 1282, target);
-                    MoveBytes(WorkingStorage, 19534664, workBuffer, 0, (uint)1282);
+                    MoveBytes(WorkingStorage, 19534664, workBuffer, 0, 1282);
                     source = new COBOLData(WorkingStorage, 19534664, 1);
                     target = new COBOLData(charBuffer, 0, 1);
                     global::Fujitsu.COBOL.Runtime.Intrinsics.UpperCase.JMP8UCAS(entryInfo, source, 1, target);
@@ -308,8 +308,8 @@ namespace NetZipCode {
                         recordOffset = index * 1093;
                         // One match among the two immediate comparisons is enough to advance the
                         // counter once.
-                        if (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(WorkingStorage, 19350010 + recordOffset, 6, (ulong)5633807420770746368, 3, (ulong)2305843009213693952, 1) == 0 ||
-                            global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(WorkingStorage, 19350010 + recordOffset, 6, (ulong)5633807699943620608, 4, (ulong)2305843009213693952, 1) == 0)
+                        if (global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(WorkingStorage, 19350010 + recordOffset, 6, 5633807420770746368, 3, 2305843009213693952, 1) == 0 ||
+                            global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(WorkingStorage, 19350010 + recordOffset, 6, 5633807699943620608, 4, 2305843009213693952, 1) == 0)
                             AddressRangeEnd = 1 + AddressRangeEnd;
                     }
                 }
@@ -390,7 +390,7 @@ namespace NetZipCode {
                 position = position + length;
                 // joined was filled by MoveSpaces before anything was copied into it. All 32 bytes written
                 // back are therefore defined, including those past the joined text.
-                MoveBytes(WorkingStorage, 19389832, joined, 0, (uint)32);
+                MoveBytes(WorkingStorage, 19389832, joined, 0, 32);
             }
             finally {
                 if (entryState != 0)

@@ -25,7 +25,7 @@ namespace NetZipCode
                 if (iILI == null) iILI = __aILI[23] = new ILI(23, __LIA);
 				iRetAddr = Management.JMP1PLAN(iILI,0);
 				bReturn = true;
-				if (((WorkingStorage)[19349307+(WordIndex*1093)]==32 && CBCCcobimm2(WorkingStorage, 19389760, 8, Convert.ToUInt64(4778134486686629888L), 3, Convert.ToUInt64(2305843009213693952L),1) == 0)) bReturn = true;
+				if ((WorkingStorage[19349307+(WordIndex*1093)]==32 && CBCCcobimm2(WorkingStorage, 19389760, 8, 4778134486686629888, 3, 2305843009213693952,1) == 0)) bReturn = true;
 				else if (CBCCcobimm(WorkingStorage,19349307+(WordIndex*1093),32,"偁剁䅔佄",8," ",1,0)==0) ++(WordIndex);
 				else if (CBCCcobimm(WorkingStorage,19349307+(WordIndex*1093),32,"偁䑔O",5," ",1,0)==0) ++(WordIndex);
 				else if (CBCCcobimm(WorkingStorage,19349307+(WordIndex*1093),32,"啂佚N",5," ",1,0)==0) ++(WordIndex);

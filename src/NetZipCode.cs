@@ -60,12 +60,11 @@ namespace NetZipCode
         private TimeSpan Obj_CZ_Read_DB;
         private TimeSpan Obj_Z4_Read_DB;
         /// <summary>
-        /// Convert.ToInt32(0) yields plain 0, the same as the default. These read counters start at
-        /// zero for each instance.
+        /// These read counters start at zero for each instance.
         /// </summary>
-        private int Tm_Low_Rds = Convert.ToInt32(0);
-        private int Tm_High_Rds = Convert.ToInt32(0);
-        private int Tm_Tot_Rds = Convert.ToInt32(0);
+        private int Tm_Low_Rds = 0;
+        private int Tm_High_Rds = 0;
+        private int Tm_Tot_Rds = 0;
 
         /// <summary>
         /// Input strings start as empty rather than null, so Length, Trim and concatenation can run
