@@ -184,7 +184,6 @@ namespace NetZipCode
                 MoveBytes(message, 201, __LiteralArea, 16, 22u);
 
                 Obj_MsgBox_Buttons = MessageBoxButtons.OKCancel;
-                DialogResult cancelResult = DialogResult.Cancel;
 
                 int messageLength = 0;
                 // Measures the stored character length of the message so that only that many bytes
@@ -209,7 +208,7 @@ namespace NetZipCode
                 DialogResult result = MessageBox.Show(text, title, Obj_MsgBox_Buttons);
                 // Only Cancel changes state. It writes a fixed value at offset 8 of the shared
                 // data area, and OK leaves that area unchanged.
-                if (result == cancelResult)
+                if (result == DialogResult.Cancel)
                     MoveByte(WorkingStorage, 8, 78);
             }
             finally

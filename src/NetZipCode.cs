@@ -373,7 +373,7 @@ namespace NetZipCode
         public NetZipCode()
         {
             WorkingStorage = new byte[19536515];
-            MoveSpaces(WorkingStorage, 0, 19536515u);
+            MoveSpaces(WorkingStorage, 0, (uint)WorkingStorage.Length);
             MoveByte(WorkingStorage, 19315408, 78);
         }
     }
