@@ -38,7 +38,7 @@ namespace NetZipCode
 				{
 				// The read happens inside try so the matching finally call still runs if the read
 				// fails.
-				returnValue = Street_Suffix_3b49d3c;
+				returnValue = Street_Suffix_Value;
 				}
 				finally
 				{
@@ -67,7 +67,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Street_Name_3b49c70;
+				returnValue = Street_Name_Value;
 				}
 				finally
 				{
@@ -93,7 +93,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Street_Pre_Dir_3b49ba4;
+				returnValue = Street_Pre_Dir_Value;
 				}
 				finally
 				{
@@ -119,7 +119,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Street_Number_3b49ad8;
+				returnValue = Street_Number_Value;
 				}
 				finally
 				{
@@ -145,7 +145,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Address_Out_Suite_3b49a0c;
+				returnValue = Address_Out_Suite_Value;
 				}
 				finally
 				{
@@ -173,7 +173,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Address_Out_Street_3b49940;
+				returnValue = Address_Out_Street_Value;
 				}
 				finally
 				{
@@ -199,7 +199,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Address_Out_3b49874;
+				returnValue = Address_Out_Value;
 				}
 				finally
 				{
@@ -225,7 +225,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = PR_Urb_Out_3b497a8;
+				returnValue = PR_Urb_Out_Value;
 				}
 				finally
 				{
@@ -252,7 +252,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Firm_Name_Out_3b496dc;
+				returnValue = Firm_Name_Out_Value;
 				}
 				finally
 				{
@@ -280,7 +280,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Alias_Type_3b49610;
+				returnValue = Alias_Type_Value;
 				}
 				finally
 				{
@@ -306,7 +306,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Address_Type_3b49544;
+				returnValue = Address_Type_Value;
 				}
 				finally
 				{
@@ -332,7 +332,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Database_Path_3b49478;
+				returnValue = Database_Path_Value;
 				}
 				finally
 				{
@@ -357,7 +357,7 @@ namespace NetZipCode
 				{
 				// The value is stored without any trimming, length check or null check. Whatever
 				// limits the attribute describes are not enforced here.
-				Database_Path_3b49478 = value;
+				Database_Path_Value = value;
 				}
 				finally
 				{
@@ -477,7 +477,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Capitalization_3b49214;
+				returnValue = Capitalization_Value;
 				}
 				finally
 				{
@@ -500,7 +500,7 @@ namespace NetZipCode
 				{
 				// The capitalization setting is stored as a string with no check against allowed
 				// values.
-				Capitalization_3b49214 = value;
+				Capitalization_Value = value;
 				}
 				finally
 				{
@@ -527,7 +527,7 @@ namespace NetZipCode
 				{
 				// The stored array reference itself is returned, so a caller can change its
 				// elements without going through the setter.
-				returnValue = Pvt_Box_Types_3b49148;
+				returnValue = Pvt_Box_Types_Value;
 				}
 				finally
 				{
@@ -551,7 +551,7 @@ namespace NetZipCode
 				// The caller's array reference is stored as given, so later changes the caller
 				// makes to its elements are seen through the getter. A null array is also stored
 				// without a check.
-				Pvt_Box_Types_3b49148 = value;
+				Pvt_Box_Types_Value = value;
 				}
 				finally
 				{
@@ -576,7 +576,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = CSZ_In_3b4907c;
+				returnValue = CSZ_In_Value;
 				}
 				finally
 				{
@@ -597,7 +597,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				CSZ_In_3b4907c = value;
+				CSZ_In_Value = value;
 				}
 				finally
 				{
@@ -622,7 +622,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Suite_In_3b48fb0;
+				returnValue = Suite_In_Value;
 				}
 				finally
 				{
@@ -645,7 +645,7 @@ namespace NetZipCode
 				{
 				// The suite input is stored separately from the street input, and nothing in this
 				// setter joins the two.
-				Suite_In_3b48fb0 = value;
+				Suite_In_Value = value;
 				}
 				finally
 				{
@@ -670,7 +670,7 @@ namespace NetZipCode
 				abnormalExitId = Management.JMP1PLAN(ili, 0);
 				try
 				{
-				returnValue = Address_In_3b48ee4;
+				returnValue = Address_In_Value;
 				}
 				finally
 				{
@@ -693,7 +693,7 @@ namespace NetZipCode
 				{
 				// Setting the street input does not clear any of the output properties, so they
 				// keep their earlier values until new results are written to their fields.
-				Address_In_3b48ee4 = value;
+				Address_In_Value = value;
 				}
 				finally
 				{

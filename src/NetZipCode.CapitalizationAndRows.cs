@@ -555,14 +555,14 @@ namespace NetZipCode {
                 entryInfo = __aILI[47] = new global::Fujitsu.COBOL.Runtime.ProgramControl.ILI(47, __LIA);
             entryState = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(entryInfo, 0);
             try {
-                // Every input field is reset to a single space, except Pvt_Box_Types_3b49148,
+                // Every input field is reset to a single space, except Pvt_Box_Types_Value,
                 // which is set to null. Code reading it afterwards has to allow for null.
-                Firm_Name_In_3b48d4c = " ";
-                PR_Urb_In_3b48e18 = " ";
-                Address_In_3b48ee4 = " ";
-                CSZ_In_3b4907c = " ";
-                Pvt_Box_Types_3b49148 = null;
-                Capitalization_3b49214 = " ";
+                Firm_Name_In_Value = " ";
+                PR_Urb_In_Value = " ";
+                Address_In_Value = " ";
+                CSZ_In_Value = " ";
+                Pvt_Box_Types_Value = null;
+                Capitalization_Value = " ";
             }
             finally {
                 if (entryState != 0)

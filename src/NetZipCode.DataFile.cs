@@ -89,9 +89,9 @@ namespace NetZipCode
                 saved = Management.JMP1PLAN(info, 0);
                 try
                 {
-                    DB_File_Name = Path.Combine(Database_Path_3b49478, "CZ.txt");
+                    DB_File_Name = Path.Combine(Database_Path_Value, "CZ.txt");
                     DB_CZ_File = ReadDataFile(DB_File_Name, 173);
-                    DB_LW_File = ReadDataFile(Path.Combine(Database_Path_3b49478, "LW.txt"), 173);
+                    DB_LW_File = ReadDataFile(Path.Combine(Database_Path_Value, "LW.txt"), 173);
                 }
                 catch (Exception exception)
                 {
@@ -103,7 +103,7 @@ namespace NetZipCode
                     Encoding.ASCII.GetBytes("900").CopyTo(WorkingStorage, 19536512);
                     return false;
                 }
-                Database_Date_3b4b224 = DB_CZ_File.Date;
+                Database_Date_Value = DB_CZ_File.Date;
                 MoveByte(WorkingStorage, 19315408, 89);
                 return true;
             }
@@ -126,11 +126,11 @@ namespace NetZipCode
             {
                 info = GetLineInfo(75);
                 saved = Management.JMP1PLAN(info, 0);
-                string text = CSZ_In_3b4907c ?? "";
+                string text = CSZ_In_Value ?? "";
                 MoveSpaces(WorkingStorage, 19534260, 64u);
                 for (int k = 0; k < text.Length && k < 64; k++)
                     WorkingStorage[19534260 + k] = (byte)text[k];
-                text = Capitalization_3b49214 ?? "";
+                text = Capitalization_Value ?? "";
                 MoveByte(WorkingStorage, 19534324, (byte)(text.Length > 0 ? text[0] : ' '));
             }
             finally

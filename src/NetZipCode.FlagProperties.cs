@@ -42,7 +42,7 @@ namespace NetZipCode {
                     }
                     // The return value is read before the finally block runs, so the field is read
                     // before the second runtime call.
-                    return this.Firm_3b4c7d4;
+                    return this.Firm_Value;
                 }
                 finally {
                     // Only a non-zero result from the first call is passed back, exactly once,
@@ -80,7 +80,7 @@ namespace NetZipCode {
                     }
                     // The backing field is returned as it stands. Nothing in this getter computes
                     // or adjusts the flag.
-                    return this.Highrise_3b4c708;
+                    return this.Highrise_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -110,7 +110,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.No_USPS_Delivery_3b4c63c;
+                    return this.No_USPS_Delivery_Value;
                 }
                 finally {
                     // The release always uses the same slot, 180, as the entry call. Mixing
@@ -142,7 +142,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Preferred_City_Name_3b4c570;
+                    return this.Preferred_City_Name_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -173,7 +173,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.CSZ_Unknown_3b4c4a4;
+                    return this.CSZ_Unknown_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -203,7 +203,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Name_Unknown_3b4c3d8;
+                    return this.Street_Name_Unknown_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -233,7 +233,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Number_Unknown_3b4c30c;
+                    return this.Street_Number_Unknown_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -263,7 +263,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Insufficient_Address_Data_3b4c240;
+                    return this.Insufficient_Address_Data_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -294,7 +294,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Multiple_Match_3b4c174;
+                    return this.Multiple_Match_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -325,7 +325,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Zip4_Corrected_3b4c0a8;
+                    return this.Zip4_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -356,7 +356,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Zip_Corrected_3b4bfb0;
+                    return this.Zip_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -386,7 +386,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.State_Corrected_3b4bee4;
+                    return this.State_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -416,7 +416,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.City_Corrected_3b4be18;
+                    return this.City_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -446,7 +446,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.POB_Corrected_3b4bd4c;
+                    return this.POB_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -477,7 +477,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Suite_Unknown_3b4bc80;
+                    return this.Suite_Unknown_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -507,7 +507,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Suite_Corrected_3b4bbb4;
+                    return this.Suite_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -537,7 +537,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Post_Dir_Corrected_3b4bae8;
+                    return this.Street_Post_Dir_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -567,7 +567,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Suffix_Corrected_3b4ba1c;
+                    return this.Street_Suffix_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -597,7 +597,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Name_Corrected_3b4b950;
+                    return this.Street_Name_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -627,7 +627,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Pre_Dir_Corrected_3b4b884;
+                    return this.Street_Pre_Dir_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -657,7 +657,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Street_Number_Corrected_3b4b7b8;
+                    return this.Street_Number_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -688,7 +688,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Address_Corrected_3b4b6ec;
+                    return this.Address_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -718,7 +718,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.PR_Urb_Corrected_3b4b620;
+                    return this.PR_Urb_Corrected_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -749,7 +749,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.CSZ_Match_3b4b554;
+                    return this.CSZ_Match_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -780,7 +780,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Alias_Match_3b4b488;
+                    return this.Alias_Match_Value;
                 }
                 finally {
                     if ((iliId != 0)) {
@@ -811,7 +811,7 @@ namespace NetZipCode {
                     ) {
                         break;
                     }
-                    return this.Address_Match_3b4b3bc;
+                    return this.Address_Match_Value;
                 }
                 finally {
                     if ((iliId != 0)) {

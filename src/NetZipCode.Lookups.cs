@@ -90,7 +90,7 @@ namespace NetZipCode
                     // 6 bytes, which is two bytes per character.
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                    Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 }
                 else
                 {
@@ -149,7 +149,7 @@ namespace NetZipCode
                 // found.
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 // If the result field still equals the constant after the lookup, SetReturnCode runs
                 // and Return_Code is derived again from the updated field.
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
@@ -157,7 +157,7 @@ namespace NetZipCode
                     SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                    Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 }
             }
             finally
@@ -190,7 +190,7 @@ namespace NetZipCode
                 MoveInputs();
                 if (WorkingStorage[19315408] == 78 && !OpenDatabase())
                 {
-                    Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
+                    Return_Code_Value = OutputText(lineInfo, 19536512, 3);
                 }
                 else
                 {
@@ -238,11 +238,11 @@ namespace NetZipCode
                         }
                     }
                 }
-                Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
+                Return_Code_Value = OutputText(lineInfo, 19536512, 3);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     SetReturnCode();
-                    Return_Code_3b4b2f0 = OutputText(lineInfo, 19536512, 3);
+                    Return_Code_Value = OutputText(lineInfo, 19536512, 3);
                 }
             }
             finally
@@ -289,7 +289,7 @@ namespace NetZipCode
                 {
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                    Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 }
                 else if (CityInZipPosition != 0)
                 {
@@ -346,13 +346,13 @@ namespace NetZipCode
                 }
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                    Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 }
             }
             finally
@@ -396,7 +396,7 @@ namespace NetZipCode
                 {
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                    Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 }
                 else if (ZipInCityPosition != 0)
                 {
@@ -430,13 +430,13 @@ namespace NetZipCode
                 }
                 StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                 Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 if ((cbcxi.CBCAcobimm2(WorkingStorage, 19536512, 3, 2314885392840523776, 3) == 0))
                 {
                     SetReturnCode();
                     StoredCharLength.JMP8STCL(lineInfo, new COBOLData(WorkingStorage, 19536512, 3), 3, 0, ref length);
                     Unicode.JMP8CUNI(lineInfo, new COBOLData(WorkingStorage, 19536512, length), length, 192, new COBOLData(__LiteralArea, 940, 4), 0, new COBOLData(converted, 0, 6), 6, out convertedLength);
-                    Return_Code_3b4b2f0 = TextFromUnicode(convertedLength, converted, 0);
+                    Return_Code_Value = TextFromUnicode(convertedLength, converted, 0);
                 }
             }
             finally

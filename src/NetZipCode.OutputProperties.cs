@@ -34,7 +34,7 @@ namespace NetZipCode
 					// value is read from the backing field while the opening call is in effect.
 					while (true)
 					{
-						return Return_Code_3b4b2f0;
+						return Return_Code_Value;
 					}
 				}
 				finally
@@ -69,7 +69,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Database_Date_3b4b224;
+						return Database_Date_Value;
 					}
 				}
 				finally
@@ -103,7 +103,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Match_Count_3b4b164;
+						return Match_Count_Value;
 					}
 				}
 				finally
@@ -135,7 +135,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Zip_Longitude_3b4b098;
+						return Zip_Longitude_Value;
 					}
 				}
 				finally
@@ -167,7 +167,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Zip_Latitude_3b4afcc;
+						return Zip_Latitude_Value;
 					}
 				}
 				finally
@@ -199,7 +199,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return DPBC_3b4af00;
+						return DPBC_Value;
 					}
 				}
 				finally
@@ -231,7 +231,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return State_FIPS_3b4ae34;
+						return State_FIPS_Value;
 					}
 				}
 				finally
@@ -263,7 +263,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return County_FIPS_3b4ad68;
+						return County_FIPS_Value;
 					}
 				}
 				finally
@@ -294,7 +294,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return County_3b4ac9c;
+						return County_Value;
 					}
 				}
 				finally
@@ -326,7 +326,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Preferred_State_3b4abd0;
+						return Preferred_State_Value;
 					}
 				}
 				finally
@@ -357,7 +357,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Preferred_City_3b4ab04;
+						return Preferred_City_Value;
 					}
 				}
 				finally
@@ -389,7 +389,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Zip4_3b4aa38;
+						return Zip4_Value;
 					}
 				}
 				finally
@@ -420,7 +420,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Zip_3b4a96c;
+						return Zip_Value;
 					}
 				}
 				finally
@@ -451,7 +451,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return State_3b4a8a0;
+						return State_Value;
 					}
 				}
 				finally
@@ -482,7 +482,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return City_3b4a7d4;
+						return City_Value;
 					}
 				}
 				finally
@@ -513,7 +513,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return CSZ_Out_3b4a708;
+						return CSZ_Out_Value;
 					}
 				}
 				finally
@@ -544,7 +544,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Congressional_District_3b4a63c;
+						return Congressional_District_Value;
 					}
 				}
 				finally
@@ -576,7 +576,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Zip_Type_3b4a570;
+						return Zip_Type_Value;
 					}
 				}
 				finally
@@ -607,7 +607,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Pvt_Box_Number_3b4a4a4;
+						return Pvt_Box_Number_Value;
 					}
 				}
 				finally
@@ -638,7 +638,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Pvt_Box_Type_3b4a3d8;
+						return Pvt_Box_Type_Value;
 					}
 				}
 				finally
@@ -670,7 +670,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Box_Number_3b4a30c;
+						return Box_Number_Value;
 					}
 				}
 				finally
@@ -701,7 +701,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Box_3b4a240;
+						return Box_Value;
 					}
 				}
 				finally
@@ -732,7 +732,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Box_Type_Number_3b4a174;
+						return Box_Type_Number_Value;
 					}
 				}
 				finally
@@ -763,7 +763,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Box_Type_3b4a0a8;
+						return Box_Type_Value;
 					}
 				}
 				finally
@@ -794,7 +794,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Suite_Number_3b49fa0;
+						return Suite_Number_Value;
 					}
 				}
 				finally
@@ -825,7 +825,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Suite_Type_3b49ed4;
+						return Suite_Type_Value;
 					}
 				}
 				finally
@@ -856,7 +856,7 @@ namespace NetZipCode
 					saved = global::Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(lineInfo, 0);
 					while (true)
 					{
-						return Street_Post_Dir_3b49e08;
+						return Street_Post_Dir_Value;
 					}
 				}
 				finally

@@ -119,17 +119,17 @@ namespace NetZipCode
                 saved = Management.JMP1PLAN(info, 0);
                 CapitalizeCityStateZip();
                 CapitalizeAddress();
-                Zip_Type_3b4a570 = OutputText(info, 19535946, 1);
-                CSZ_Out_3b4a708 = OutputText(info, 19535947, 64);
-                City_3b4a7d4 = OutputText(info, 19536011, 64);
-                State_3b4a8a0 = OutputText(info, 19536075, 64);
-                Zip_3b4a96c = OutputText(info, 19536139, 64);
-                Zip4_3b4aa38 = OutputText(info, 19536203, 64);
-                Preferred_City_3b4ab04 = OutputText(info, 19536267, 64);
-                Preferred_State_3b4abd0 = OutputText(info, 19536331, 64);
-                County_3b4ac9c = OutputText(info, 19536395, 64);
-                County_FIPS_3b4ad68 = OutputText(info, 19536459, 3);
-                CSZ_Match_3b4b554 = WorkingStorage[19536483] == 89;
+                Zip_Type_Value = OutputText(info, 19535946, 1);
+                CSZ_Out_Value = OutputText(info, 19535947, 64);
+                City_Value = OutputText(info, 19536011, 64);
+                State_Value = OutputText(info, 19536075, 64);
+                Zip_Value = OutputText(info, 19536139, 64);
+                Zip4_Value = OutputText(info, 19536203, 64);
+                Preferred_City_Value = OutputText(info, 19536267, 64);
+                Preferred_State_Value = OutputText(info, 19536331, 64);
+                County_Value = OutputText(info, 19536395, 64);
+                County_FIPS_Value = OutputText(info, 19536459, 3);
+                CSZ_Match_Value = WorkingStorage[19536483] == 89;
             }
             finally
             {

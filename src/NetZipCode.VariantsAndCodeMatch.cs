@@ -473,7 +473,7 @@ namespace NetZipCode {
                     }
                     saved = Management.JMP1PLAN(info,0);
                     // Returns the stored field as is. This getter never recomputes it.
-                    return this.Cross_State_Match_3b4c8a0;
+                    return this.Cross_State_Match_Value;
                 }
                 finally {
                     if ((saved != 0)) {

@@ -70,97 +70,97 @@ namespace NetZipCode
         /// Input strings start as empty rather than null, so Length, Trim and concatenation can run
         /// before any value is assigned.
         /// </summary>
-        private string Firm_Name_In_3b48d4c = "";
-        private string PR_Urb_In_3b48e18 = "";
-        private string Address_In_3b48ee4 = "";
-        private string Suite_In_3b48fb0 = "";
-        private string CSZ_In_3b4907c = "";
+        private string Firm_Name_In_Value = "";
+        private string PR_Urb_In_Value = "";
+        private string Address_In_Value = "";
+        private string Suite_In_Value = "";
+        private string CSZ_In_Value = "";
         /// <summary>
         /// Unlike the strings around it, this array has no initializer and is null until assigned.
         /// Check for null before indexing or enumerating it.
         /// </summary>
-        private string[] Pvt_Box_Types_3b49148;
-        private string Capitalization_3b49214 = "";
+        private string[] Pvt_Box_Types_Value;
+        private string Capitalization_Value = "";
         private string Static_Key_Name_3b492e0 = "";
         private string Static_Key_3b493ac = "";
-        private string Database_Path_3b49478 = "";
-        private string Address_Type_3b49544 = "";
-        private string Alias_Type_3b49610 = "";
+        private string Database_Path_Value = "";
+        private string Address_Type_Value = "";
+        private string Alias_Type_Value = "";
 
         /// <summary>
         /// Output strings start empty, so a field the lookup never fills comes back as "" rather
         /// than null.
         /// </summary>
-        private string Firm_Name_Out_3b496dc = "";
-        private string PR_Urb_Out_3b497a8 = "";
-        private string Address_Out_3b49874 = "";
-        private string Address_Out_Street_3b49940 = "";
-        private string Address_Out_Suite_3b49a0c = "";
-        private string Street_Number_3b49ad8 = "";
-        private string Street_Pre_Dir_3b49ba4 = "";
-        private string Street_Name_3b49c70 = "";
-        private string Street_Suffix_3b49d3c = "";
-        private string Street_Post_Dir_3b49e08 = "";
-        private string Suite_Type_3b49ed4 = "";
-        private string Suite_Number_3b49fa0 = "";
-        private string Box_Type_3b4a0a8 = "";
-        private string Box_Type_Number_3b4a174 = "";
-        private string Box_3b4a240 = "";
-        private string Box_Number_3b4a30c = "";
-        private string Pvt_Box_Type_3b4a3d8 = "";
-        private string Pvt_Box_Number_3b4a4a4 = "";
-        private string Zip_Type_3b4a570 = "";
-        private string Congressional_District_3b4a63c = "";
-        private string CSZ_Out_3b4a708 = "";
-        private string City_3b4a7d4 = "";
-        private string State_3b4a8a0 = "";
-        private string Zip_3b4a96c = "";
-        private string Zip4_3b4aa38 = "";
-        private string Preferred_City_3b4ab04 = "";
-        private string Preferred_State_3b4abd0 = "";
-        private string County_3b4ac9c = "";
-        private string County_FIPS_3b4ad68 = "";
-        private string State_FIPS_3b4ae34 = "";
-        private string DPBC_3b4af00 = "";
-        private string Zip_Latitude_3b4afcc = "";
-        private string Zip_Longitude_3b4b098 = "";
+        private string Firm_Name_Out_Value = "";
+        private string PR_Urb_Out_Value = "";
+        private string Address_Out_Value = "";
+        private string Address_Out_Street_Value = "";
+        private string Address_Out_Suite_Value = "";
+        private string Street_Number_Value = "";
+        private string Street_Pre_Dir_Value = "";
+        private string Street_Name_Value = "";
+        private string Street_Suffix_Value = "";
+        private string Street_Post_Dir_Value = "";
+        private string Suite_Type_Value = "";
+        private string Suite_Number_Value = "";
+        private string Box_Type_Value = "";
+        private string Box_Type_Number_Value = "";
+        private string Box_Value = "";
+        private string Box_Number_Value = "";
+        private string Pvt_Box_Type_Value = "";
+        private string Pvt_Box_Number_Value = "";
+        private string Zip_Type_Value = "";
+        private string Congressional_District_Value = "";
+        private string CSZ_Out_Value = "";
+        private string City_Value = "";
+        private string State_Value = "";
+        private string Zip_Value = "";
+        private string Zip4_Value = "";
+        private string Preferred_City_Value = "";
+        private string Preferred_State_Value = "";
+        private string County_Value = "";
+        private string County_FIPS_Value = "";
+        private string State_FIPS_Value = "";
+        private string DPBC_Value = "";
+        private string Zip_Latitude_Value = "";
+        private string Zip_Longitude_Value = "";
         /// <summary>
         /// An int field with no initializer defaults to 0, which reads the same as "no matches".
         /// </summary>
-        private int Match_Count_3b4b164;
-        private string Database_Date_3b4b224 = "";
-        private string Return_Code_3b4b2f0 = "";
+        private int Match_Count_Value;
+        private string Database_Date_Value = "";
+        private string Return_Code_Value = "";
 
         /// <summary>
         /// All match and correction flags start false. A flag that no step sets stays false.
         /// </summary>
-        private bool Address_Match_3b4b3bc = false;
-        private bool Alias_Match_3b4b488 = false;
-        private bool CSZ_Match_3b4b554 = false;
-        private bool PR_Urb_Corrected_3b4b620 = false;
-        private bool Address_Corrected_3b4b6ec = false;
-        private bool Street_Number_Corrected_3b4b7b8 = false;
-        private bool Street_Pre_Dir_Corrected_3b4b884 = false;
-        private bool Street_Name_Corrected_3b4b950 = false;
-        private bool Street_Suffix_Corrected_3b4ba1c = false;
-        private bool Street_Post_Dir_Corrected_3b4bae8 = false;
-        private bool Suite_Corrected_3b4bbb4 = false;
-        private bool Suite_Unknown_3b4bc80 = false;
-        private bool POB_Corrected_3b4bd4c = false;
-        private bool City_Corrected_3b4be18 = false;
-        private bool State_Corrected_3b4bee4 = false;
-        private bool Zip_Corrected_3b4bfb0 = false;
-        private bool Zip4_Corrected_3b4c0a8 = false;
-        private bool Multiple_Match_3b4c174 = false;
-        private bool Insufficient_Address_Data_3b4c240 = false;
-        private bool Street_Number_Unknown_3b4c30c = false;
-        private bool Street_Name_Unknown_3b4c3d8 = false;
-        private bool CSZ_Unknown_3b4c4a4 = false;
-        private bool Preferred_City_Name_3b4c570 = false;
-        private bool No_USPS_Delivery_3b4c63c = false;
-        private bool Highrise_3b4c708 = false;
-        private bool Firm_3b4c7d4 = false;
-        private bool Cross_State_Match_3b4c8a0 = false;
+        private bool Address_Match_Value = false;
+        private bool Alias_Match_Value = false;
+        private bool CSZ_Match_Value = false;
+        private bool PR_Urb_Corrected_Value = false;
+        private bool Address_Corrected_Value = false;
+        private bool Street_Number_Corrected_Value = false;
+        private bool Street_Pre_Dir_Corrected_Value = false;
+        private bool Street_Name_Corrected_Value = false;
+        private bool Street_Suffix_Corrected_Value = false;
+        private bool Street_Post_Dir_Corrected_Value = false;
+        private bool Suite_Corrected_Value = false;
+        private bool Suite_Unknown_Value = false;
+        private bool POB_Corrected_Value = false;
+        private bool City_Corrected_Value = false;
+        private bool State_Corrected_Value = false;
+        private bool Zip_Corrected_Value = false;
+        private bool Zip4_Corrected_Value = false;
+        private bool Multiple_Match_Value = false;
+        private bool Insufficient_Address_Data_Value = false;
+        private bool Street_Number_Unknown_Value = false;
+        private bool Street_Name_Unknown_Value = false;
+        private bool CSZ_Unknown_Value = false;
+        private bool Preferred_City_Name_Value = false;
+        private bool No_USPS_Delivery_Value = false;
+        private bool Highrise_Value = false;
+        private bool Firm_Value = false;
+        private bool Cross_State_Match_Value = false;
 
         /// <summary>
         /// The stream is null until a database file is opened, so close or dispose only when it is
