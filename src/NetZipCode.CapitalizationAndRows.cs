@@ -161,8 +161,8 @@ namespace NetZipCode {
                     }
 
                     // The && stops early, so CBCAcobimm2 is only called when the type byte
-                    // matches. The field at 19535114 may then go through CapitalizeAddressField a second time,
-                    // after the type-specific handling above.
+                    // matches. The field at 19535114 may then go through CapitalizeAddressField a
+                    // second time, after the type-specific handling above.
                     if (WorkingStorage[19534664] == 0x4DL /* x"4D" */ &&
                         global::Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm2(WorkingStorage, 19535114, 3, 6148349175755964416, 3) == 0) {
                             COBOLData segment = new COBOLData(WorkingStorage, 19535114, 64);

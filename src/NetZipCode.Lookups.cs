@@ -501,8 +501,8 @@ namespace NetZipCode
         
         /// <summary>
         /// Builds a 12-digit identifier. It is filled with '0', takes 5 and then 4 bytes, is
-        /// extended by FillStreetNumberDigits, and the check position at byte 12 is folded over digits 1 to
-        /// 11.
+        /// extended by FillStreetNumberDigits, and the check position at byte 12 is folded over
+        /// digits 1 to 11.
         /// </summary>
         private void BuildTwelveDigitCode()
         {
